@@ -1701,6 +1701,19 @@ namespace SHARP.Advance.Win.UserInterface {
         }
         #endregion
 
+        #region サイト一覧の取得
+        /// <summary>
+        /// DT_SERVERからサイト一覧を取得するSQL発行
+        /// </summary>
+        /// <returns>サイトID・サイト名の一覧</returns>
+        public static DataTable GetDtServer() {
+            string strSql = "SELECT SITE_ID, SITE_NAME FROM DT_SERVER ORDER BY SITE_ID";
+
+            AdvanceDataAcccessUtil dac = new AdvanceDataAcccessUtil();
+            return dac.Search(new OleDbCommand(strSql)).Tables[0];
+        }
+        #endregion
+
         #region ダウンロードフォルダ名の取得
         /// <summary>
         /// アップロードを実行するフォルダを取得するSQL発行

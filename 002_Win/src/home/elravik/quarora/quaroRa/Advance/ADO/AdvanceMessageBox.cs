@@ -36,7 +36,7 @@ namespace SHARP.Advance.Win.Common
         /// <param name="id">メッセージコード</param>
         /// <param name="replaceItem">置換え文字</param>
         /// <returns>戻り値</returns>
-        public DialogResult Show(string id, string[] replaceItem)
+        public DialogResult Show(string id, params string[] replaceItem)
         {
             AdvanceMessageInfo ami = factory.GetMessage(id, replaceItem);
             return this.CreateMessageBox(ami);
