@@ -232,7 +232,7 @@ namespace SHARP.Advance.Win.Common
                     string sitePaht = Path.GetFullPath(AppPath + @"..\site\");
                     if (!sitePaht.EndsWith(@"\"))
                     {
-                        sitePaht = sitePaht + SiteFolderName + @"\";
+                        sitePaht = sitePaht + @"\";
                     }
                     return sitePaht + SiteFolderName + @"\";
 
