@@ -13,8 +13,28 @@ using Xunit;
 // 全テストで1つのais1.mdbと静的なAdvancePropertiesを使うため、並列に走らせない
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
 namespace ais1.Tests
 {
+    internal static class TestDomain
+    {
+        /// <summary>
+        /// xunit はテストの AppDomain の ApplicationBase を末尾の区切りなしで作る。
+        /// ais1 の起動時（末尾に / が付く）と同じにする。
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Init()
+        {
+            object setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            AppDomainSetup info = (AppDomainSetup)setup;
+            if (!info.ApplicationBase.EndsWith("/")) info.ApplicationBase += "/";
+        }
+    }
+
     /// <summary>テスト用データベース（ais1.exe と同じく AppPath\mdb\ais1.mdb）</summary>
     public static class TestDb
     {
@@ -93,7 +113,7 @@ namespace ais1.Tests
         {
             List<Shown> shown = new List<Shown>();
             HashSet<Form> seen = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = new Timer { Interval = 10 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
