@@ -230,9 +230,9 @@ namespace SHARP.Advance.Win.Common
                 try
                 {
                     string sitePaht = Path.GetFullPath(AppPath + @"..\site\");
-                    if (!sitePaht.EndsWith(@"\"))
+                    if (!sitePaht.EndsWith(Path.DirectorySeparatorChar.ToString()))
                     {
-                        sitePaht = sitePaht + @"\";
+                        sitePaht = sitePaht + SiteFolderName + @"\";
                     }
                     return sitePaht + SiteFolderName + @"\";
 
