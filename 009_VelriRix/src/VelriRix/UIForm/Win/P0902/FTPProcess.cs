@@ -4,7 +4,6 @@ using System.Text;
 using System.IO;
 using Dart.PowerTCP.SecureFtp;
 using SHARP.Advance.Win.Common;
-using SHARP.Advance.Win.Data.Access;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
@@ -249,7 +248,7 @@ namespace SHARP.Advance.Win.UserInterface
                     return true;
                 }
                 //属性の設定
-                string command = string.Format("CHMOD {0} {1}", permission, path);
+                string command = string.Format("SITE CHMOD {0} {1}", permission, path);
                 this.ftpTransfer.Invoke(FtpCommand.Quote, command);
             }
             catch (Exception ex)
@@ -824,7 +823,7 @@ namespace SHARP.Advance.Win.UserInterface
                         data.LastUpdate = ConvertDateString(entry.TimeStamp);
                         dir.Add(data);
 
-                        GetServerDirectoryFileDesc(fullpath, dir, file);
+                        GetServerDirectoryFileAsc(fullpath, dir, file);
                     }
                 }
             }
