@@ -32,6 +32,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBackUp = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuResetJobSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSendSite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.cmbSite = new System.Windows.Forms.ComboBox();
@@ -82,6 +83,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuBackUp,
             this.mnuResetJobSchedule,
+            this.mnuSendSite,
             this.mnuSeparator1,
             this.mnuExit});
             this.mnuFile.Name = "mnuFile";
@@ -98,6 +100,12 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuResetJobSchedule.Name = "mnuResetJobSchedule";
             this.mnuResetJobSchedule.Text = "ジョブスケジュールのリセット(&R)";
             this.mnuResetJobSchedule.Click += new System.EventHandler(this.mnuResetJobSchedule_Click);
+            // 
+            // mnuSendSite
+            // 
+            this.mnuSendSite.Name = "mnuSendSite";
+            this.mnuSendSite.Text = "サイト送信(&U)...";
+            this.mnuSendSite.Click += new System.EventHandler(this.mnuSendSite_Click);
             // 
             // mnuExit
             // 
@@ -405,6 +413,7 @@ namespace SHARP.Advance.Win.UserInterface
         private System.Windows.Forms.ToolStripMenuItem mnuFile;
         private System.Windows.Forms.ToolStripMenuItem mnuBackUp;
         private System.Windows.Forms.ToolStripMenuItem mnuResetJobSchedule;
+        private System.Windows.Forms.ToolStripMenuItem mnuSendSite;
         private System.Windows.Forms.ToolStripSeparator mnuSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ComboBox cmbSite;

@@ -199,6 +199,15 @@ namespace SHARP.Advance.Win.UserInterface
             Execute(M0001Logic.ResetUnitingJobSchedule);
         }
 
+        /// <summary>サイト送信メニュー</summary>
+        private void mnuSendSite_Click(object sender, EventArgs e)
+        {
+            using (P0902 frm = new P0902())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         /// <summary>終了メニュー</summary>
         private void mnuExit_Click(object sender, EventArgs e)
         {
