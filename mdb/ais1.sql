@@ -47,7 +47,8 @@ CREATE TABLE DT_UNITING_JOB_SCHEDULE (
 
 -- Used by: 001, 003
 -- Order = parameters DefaultCreateTableDataAccess.cs:89-97 (SITE_NAME also read at M0001_DataAccess.cs:1710, DefaultCreateTableDataAccess.cs:807). MAIL_ADDRESS (M0001_DataAccess.cs:347) and
--- FOLDER_NAME (M0001_DataAccess.cs:1724) are read but never written in the tree, so they are put last.
+-- FOLDER_NAME (M0001_DataAccess.cs:1724) are read, so they are put last. MAIL_ADDRESS is never written; FOLDER_NAME is the site name
+-- (P0008 new site: DefaultCreateTableDataAccess DT_SERVER + Resources.SQL).
 CREATE TABLE DT_SERVER (
     SITE_ID                  INTEGER,
     SITE_NAME                TEXT(50),
@@ -87,8 +88,7 @@ CREATE TABLE DT_LAYOUT (
 );
 
 -- Used by: 001, 003
--- Order = SITE_ID + UPDATE list TableOperationDataAccessBase.cs:344-351. The template reader DtLayoutWMenuData
--- (ItemTemplateDataClassBase.cs:533) is not in the tree, so its positional order could not be checked.
+-- Order = SITE_ID + UPDATE list TableOperationDataAccessBase.cs:344-351; the template reader DtLayoutWMenuData reads this order.
 CREATE TABLE DT_LAYOUT_WMENU (
     SITE_ID                  INTEGER,
     SET_MODE                 TEXT(1),
@@ -163,7 +163,6 @@ CREATE TABLE DT_PAGE_INQUIRY (
 
 -- Used by: 001, 003, 004
 -- Positional order fixed by: 003 SHARP/UserInterface/DtPageOutsideLinkData.cs:128 SetData(string[])
--- Note: that data class has TABLE_NAME = "DT_" (DtPageOutsideLinkData.cs:16).
 CREATE TABLE DT_PAGE_OUTSIDE_LINK (
     SITE_ID                  INTEGER,
     PAGE_ID                  INTEGER,
@@ -352,6 +351,518 @@ CREATE TABLE DT_MODULE_PICKUP_ITEM (
     CMD_BASIC_ID             TEXT(8),
     DISP_FORM                TEXT(1),
     PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:105-124.
+CREATE TABLE DT_CART (
+    SITE_ID                  INTEGER,
+    REPORTS_DISP             YESNO,
+    REPORT_COMMENT           MEMO,
+    DISP_ADDR_SEPARATELY     YESNO,
+    ADDR_COMM_SEPARATELY     TEXT(255),
+    DELI_ETC_DISP            YESNO,
+    DELI_ETC_COMMENT         TEXT(255),
+    GUIDE_MAIL_DISP          YESNO,
+    GUIDE_MAIL_COMM          TEXT(255),
+    NEW_ARRIVED_ICON_DISP    INTEGER,
+    NEW_ICON_IMAGE           TEXT(255),
+    SP_PRICE_ICON            TEXT(255),
+    RECOM_ICON               TEXT(255),
+    CMD_INQUIRY              TEXT(255),
+    CMD_INQUIRY_ACKNOW       TEXT(255),
+    CMD_INQUIRY_CANCELL      TEXT(255),
+    ORDER_BTN                TEXT(255),
+    ORDER_CONFIRM            TEXT(255),
+    ORDER_CANCEL             TEXT(255),
+    TRANS_COMMENT            MEMO,
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:638-648.
+CREATE TABLE DT_CART_SETTLE_AGENT (
+    SITE_ID                  INTEGER,
+    SETTLE_AGENCY_ID         INTEGER,
+    SETTLE_AGENCY_NAME       TEXT(255),
+    DISP                     YESNO,
+    ORDER_DISP               INTEGER,
+    EXPLANATION              MEMO,
+    VISA_DISP                YESNO,
+    MASTER_DISP              YESNO,
+    JCB_DISP                 YESNO,
+    AMEX_DISP                YESNO,
+    DINERS_DISP              YESNO,
+    PRIMARY KEY (SITE_ID, SETTLE_AGENCY_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:663-669.
+CREATE TABLE DT_CART_SETTLE_PROCEDURE (
+    SITE_ID                  INTEGER,
+    SETTLE_METHOD_ID         INTEGER,
+    SETTLE_METHOD_NAME       TEXT(255),
+    DISP                     YESNO,
+    ORDER_DISP               INTEGER,
+    ARBITRARY_FLG            YESNO,
+    COMMISSION_SETTING       YESNO,
+    PRIMARY KEY (SITE_ID, SETTLE_METHOD_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:684-692.
+CREATE TABLE DT_CART_ORDER (
+    SITE_ID                  INTEGER,
+    ITEM_ID                  INTEGER,
+    ITEM_NAME                TEXT(255),
+    PURCHASER_DISP           YESNO,
+    PURCHASER                YESNO,
+    ADDR_DISP_SEPARATELY     YESNO,
+    ADDR_INDISP_SEPARATELY   YESNO,
+    ORDER_DISP               INTEGER,
+    ARBITRARY_FLG            YESNO,
+    PRIMARY KEY (SITE_ID, ITEM_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:132-135.
+CREATE TABLE DT_ORDER_MAIL (
+    SITE_ID                  INTEGER,
+    MAIL_SUBJECT             TEXT(255),
+    MAIL_HEADER              MEMO,
+    MAIL_FOOTER              MEMO,
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003, 005, 008
+-- Order = parameters DefaultCreateTableDataAccess.cs:143-148. TAX_RATE is a decimal (5.00m, read with ConvDecimal
+-- in 005 DtTaxDataAccess.cs:115), hence CURRENCY (4 decimals).
+CREATE TABLE DT_TAX (
+    SITE_ID                  INTEGER,
+    TAX                      TEXT(1),
+    TAX_RATE                 CURRENCY,
+    FRACTION_COMPU_METHOD    TEXT(1),
+    DISP_PRICE               YESNO,
+    MARK_TAX                 TEXT(255),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:156-157.
+CREATE TABLE DT_PASSWORD (
+    SITE_ID                  INTEGER,
+    LIMITING_OPERATION       TEXT(1),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:703-704.
+CREATE TABLE DT_MODE_SELECT (
+    SITE_ID                  INTEGER,
+    START_MODE               TEXT(1),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Positional order fixed by: DtStyleSheetData.cs:62 SetData(string[]) (line[0] = table name, SITE_ID from AdvanceProperties, rest by position)
+-- Row is created with SITE_ID only (default branch DefaultCreateTableDataAccess.cs:740), then UPDATEd
+-- (TableOperationDataAccessBase.cs:378).
+CREATE TABLE DT_STYLE_SHEET (
+    SITE_ID                  INTEGER,
+    STYLE_SHEET              MEMO,
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003, 010
+-- Order = SITE_ID + fullest list, 010 S0305DataAccess.cs:34/50 (22 columns); the 003 insert
+-- (DefaultCreateTableDataAccess.cs:165-183) is a subsequence of it. FREE_SHIPPING_SET is bound as int (-999 = NULL).
+CREATE TABLE DT_CARRIAGE (
+    SITE_ID                  INTEGER,
+    CARRIAGE_DISP            YESNO,
+    COMPU_METHOD             TEXT(1),
+    FREE_SHIPPING_SET        INTEGER,
+    DISTRIBUTOR              TEXT(255),
+    PERSON_CHARGE            TEXT(255),
+    ADDR                     MEMO,
+    CONTACT                  MEMO,
+    OTH_SALES_SUB            MEMO,
+    APPLI_METHOD             TEXT(255),
+    SALES_PRICE              TEXT(255),
+    MANNER_PAYMENT           MEMO,
+    DELIVERY_TIME            MEMO,
+    APPLI_EXP_DATE           MEMO,
+    LIMIT_QUANTITY           MEMO,
+    OTH_SALES_TERMS          MEMO,
+    RTN_GOODS_EXCHANGE       MEMO,
+    INCIDENTAL_EXPENSES      MEMO,
+    DOC_REQUEST              MEMO,
+    TREATMENT_TAX            MEMO,
+    CMD_GUARANTEE            MEMO,
+    INQUIRY_WINDOW           MEMO,
+    OTH_OTHERS               MEMO,
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003, 005, 008, 010
+-- Order = INSERT column list TableOperationDataAccessBase.cs:1285-1340 (53 columns; 010 S0305DataAccess.cs:195
+-- lists the same columns with SITE_ID last). Amounts are bound OleDbType.Decimal (003) -> CURRENCY.
+CREATE TABLE DT_CARRIAGE_TYPE (
+    SITE_ID                  INTEGER,
+    DELI_TYPE_ID             INTEGER,
+    DELI_TYPE_NAME           TEXT(255),
+    CARRIAGE_TYPE            TEXT(1),
+    CARRIAGE_UNIFORM         CURRENCY,
+    CARRIAGE_HOKKAIDO        CURRENCY,
+    CARRIAGE_AOMORI          CURRENCY,
+    CARRIAGE_IWATE           CURRENCY,
+    CARRIAGE_AKITA           CURRENCY,
+    CARRIAGE_YAMAGATA        CURRENCY,
+    CARRIAGE_MIYAGI          CURRENCY,
+    CARRIAGE_FUKUSHIMA       CURRENCY,
+    CARRIAGE_IBARAGI         CURRENCY,
+    CARRIAGE_TOCHIGI         CURRENCY,
+    CARRIAGE_YAMANASHI       CURRENCY,
+    CARRIAGE_GUMMA           CURRENCY,
+    CARRIAGE_TOKYO           CURRENCY,
+    CARRIAGE_KANAGAWA        CURRENCY,
+    CARRIAGE_CHIBA           CURRENCY,
+    CARRIAGE_SAITAMA         CURRENCY,
+    CARRIAGE_NAGANO          CURRENCY,
+    CARRIAGE_NIIGATA         CURRENCY,
+    CARRIAGE_ISHIKAWA        CURRENCY,
+    CARRIAGE_FUKUI           CURRENCY,
+    CARRIAGE_TOYAMA          CURRENCY,
+    CARRIAGE_SHIZUOKA        CURRENCY,
+    CARRIAGE_AICHI           CURRENCY,
+    CARRIAGE_GIFU            CURRENCY,
+    CARRIAGE_MIE             CURRENCY,
+    CARRIAGE_HYOGO           CURRENCY,
+    CARRIAGE_OSAKA           CURRENCY,
+    CARRIAGE_KYOTO           CURRENCY,
+    CARRIAGE_SHIGA           CURRENCY,
+    CARRIAGE_NARA            CURRENCY,
+    CARRIAGE_WAKAYAMA        CURRENCY,
+    CARRIAGE_OKAYAMA         CURRENCY,
+    CARRIAGE_TOTTORI         CURRENCY,
+    CARRIAGE_HIROSHIMA       CURRENCY,
+    CARRIAGE_SHIMANE         CURRENCY,
+    CARRIAGE_YAMAGUCHI       CURRENCY,
+    CARRIAGE_KAGAWA          CURRENCY,
+    CARRIAGE_TOKUSHIMA       CURRENCY,
+    CARRIAGE_EHIME           CURRENCY,
+    CARRIAGE_KOCHI           CURRENCY,
+    CARRIAGE_FUKUOKA         CURRENCY,
+    CARRIAGE_OITA            CURRENCY,
+    CARRIAGE_MIYAZAKI        CURRENCY,
+    CARRIAGE_SAGA            CURRENCY,
+    CARRIAGE_NAGASAKI        CURRENCY,
+    CARRIAGE_KUMAMOTO        CURRENCY,
+    CARRIAGE_KAGOSHIMA       CURRENCY,
+    CARRIAGE_OKINAWA         CURRENCY,
+    EXPLANATION              MEMO,
+    PRIMARY KEY (SITE_ID, DELI_TYPE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:216-221.
+CREATE TABLE DT_LAYOUT_HEADER (
+    SITE_ID                  INTEGER,
+    SET_MODE                 TEXT(1),
+    HEADER_TEXT              TEXT(255),
+    TEXT_POSITION            TEXT(1),
+    HEADER_HEIGHT            INTEGER,
+    IMAGE_SETTING            TEXT(255),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:229-231.
+CREATE TABLE DT_LAYOUT_MAIN (
+    SITE_ID                  INTEGER,
+    SET_MODE                 TEXT(1),
+    IMAGE_SETTING            TEXT(255),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:248-254.
+CREATE TABLE DT_LAYOUT_HMENU1 (
+    SITE_ID                  INTEGER,
+    SET_MODE                 TEXT(1),
+    DISP_POSITION            TEXT(1),
+    MODULE_INTERVAL          INTEGER,
+    MENU_WIDTH               INTEGER,
+    MENU_WIDTH_UNIT          TEXT(1),
+    BKCOLOR                  TEXT(7),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:262-268.
+CREATE TABLE DT_LAYOUT_HMENU2 (
+    SITE_ID                  INTEGER,
+    SET_MODE                 TEXT(1),
+    DISP_POSITION            TEXT(1),
+    MODULE_INTERVAL          INTEGER,
+    MENU_WIDTH               INTEGER,
+    MENU_WIDTH_UNIT          TEXT(1),
+    BKCOLOR                  TEXT(7),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:276-280.
+CREATE TABLE DT_LAYOUT_PARTS (
+    SITE_ID                  INTEGER,
+    DISP_POSITION            TEXT(1),
+    MODULE_INTERVAL          INTEGER,
+    MENU_WIDTH               INTEGER,
+    MENU_WIDTH_UNIT          TEXT(1),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:288-291.
+CREATE TABLE DT_LAYOUT_FOOTER (
+    SITE_ID                  INTEGER,
+    SET_MODE                 TEXT(1),
+    FOOTER_TEXT              TEXT(255),
+    DISP_POSITION            TEXT(1),
+    PRIMARY KEY (SITE_ID)
+);
+
+-- Used by: 003
+-- Positional order fixed by: 003 P0008/module.cs:118 SetData(string[]) (class DtModuleItemListData)
+CREATE TABLE DT_MODULE_ITEM_LIST (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    FONT_KIND                TEXT(50),
+    SIZE_KIND                TEXT(10),
+    CHAR_COLOR               TEXT(7),
+    BKCOLOR                  TEXT(7),
+    ICON_SETTING             TEXT(255),
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003
+-- Positional order fixed by: 003 P0008/html_temp2.cs:296 SetData(string[]) (class DtModuleCategoryLinkData)
+CREATE TABLE DT_MODULE_CATEGORY_LINK (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    FONT_KIND                TEXT(50),
+    SIZE_KIND                TEXT(10),
+    CHAR_COLOR               TEXT(7),
+    BKCOLOR                  TEXT(7),
+    ICON_SETTING             TEXT(255),
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003
+-- Positional order fixed by: 003 SHARP/UserInterface/DtModulePageLinkData.cs:264 SetData(string[])
+CREATE TABLE DT_MODULE_PAGE_LINK (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    DISP_SETTING             TEXT(1),
+    FONT_KIND                TEXT(50),
+    SIZE_KIND                TEXT(10),
+    CHAR_COLOR               TEXT(7),
+    BKCOLOR                  TEXT(7),
+    CATEGORY_ICON            TEXT(255),
+    FIRST_ICON_SET           TEXT(255),
+    SECOND_ICON_SET          TEXT(255),
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003
+-- Positional order fixed by: 003 AdvanceProduction/UserInterface/PO0008/P0008DtModuleProfileData.cs:121 SetData(string[])
+CREATE TABLE DT_MODULE_PROFILE (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    FONT_KIND                TEXT(50),
+    SIZE_KIND                TEXT(10),
+    CHAR_COLOR               TEXT(7),
+    BKCOLOR                  TEXT(7),
+    IMAGE_SETTING            TEXT(255),
+    PAGE_ID                  INTEGER,
+    VIEW_COMMENT             MEMO,
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003
+-- Order = SITE_ID, MODULE_ID + UPDATE list TableOperationDataAccessBase.cs:256-265; its template reader DtModuleSlideshowData reads this order.
+CREATE TABLE DT_MODULE_SLIDESHOW (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    SHOW_TITLE               TEXT(255),
+    CHANGE_INTERVAL          INTEGER,
+    IMAGE_PATH1              TEXT(255),
+    IMAGE_PATH2              TEXT(255),
+    IMAGE_PATH3              TEXT(255),
+    IMAGE_PATH4              TEXT(255),
+    IMAGE_PATH5              TEXT(255),
+    IMAGE_PATH6              TEXT(255),
+    IMAGE_PATH7              TEXT(255),
+    IMAGE_PATH8              TEXT(255),
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003, 004
+-- Positional order fixed by: 003 SHARP/UserInterface/DtModuleUserAuthData.cs:219 SetData(string[])
+CREATE TABLE DT_MODULE_USER_AUTH (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    TITLE                    TEXT(255),
+    FONT_KIND                TEXT(50),
+    SIZE_KIND                TEXT(10),
+    CHAR_COLOR               TEXT(7),
+    BKCOLOR                  TEXT(7),
+    BKGRND_IMG_PATH          TEXT(255),
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003
+-- Order = parameters DefaultCreateTableDataAccess.cs:712-715.
+CREATE TABLE DT_MODULE_BLOG (
+    SITE_ID                  INTEGER,
+    MODULE_ID                INTEGER,
+    TITLE                    TEXT(255),
+    BLOG_FLG                 YESNO,
+    PRIMARY KEY (SITE_ID, MODULE_ID)
+);
+
+-- Used by: 003, 005, 008, 010
+-- Positional order fixed by: 003 Advance/UserInterface/Data/DtItemData.cs:1051 SetData(string[]) (= INSERT list TableOperationDataAccessBase.cs:1424-1501); 005 DtItemDataAccess.cs:1066/1087 copy with SELECT * to/from DT_ITEM_BACKUP
+-- ReStore() deletes the site's rows before INSERT ... SELECT * (DtItemDataAccess.cs:1085-1087), so the key
+-- does not break it. Text lengths from the CSV checks in 005 S0302Logic.cs (128/255/64; 512 -> MEMO).
+CREATE TABLE DT_ITEM (
+    SITE_ID                  INTEGER,
+    CMD_BASIC_ID             TEXT(8),
+    CMD_INSERT_DAY           DATETIME,
+    CMD_CATEGORY_ID          INTEGER,
+    PRODUCT_GRP_ID           INTEGER,
+    NAME_ARTICLES            TEXT(128),
+    NAME_KANA                TEXT(128),
+    CMD_FINDING              TEXT(255),
+    EXPLANATION              MEMO,
+    CMD_KEYWORD              TEXT(255),
+    PRICE                    CURRENCY,
+    INCLUDING_TAX_PRICE      CURRENCY,
+    VARI_DISP                YESNO,
+    VARI_H_NAME              TEXT(64),
+    VARI_H_CLM1              TEXT(64),
+    VARI_H_CLM2              TEXT(64),
+    VARI_H_CLM3              TEXT(64),
+    VARI_H_CLM4              TEXT(64),
+    VARI_H_CLM5              TEXT(64),
+    VARI_H_CLM6              TEXT(64),
+    VARI_H_CLM7              TEXT(64),
+    VARI_H_CLM8              TEXT(64),
+    VARI_H_CLM9              TEXT(64),
+    VARI_H_CLM10             TEXT(64),
+    VARI_V_NAME              TEXT(64),
+    VARI_V_CLM1              TEXT(64),
+    VARI_V_CLM2              TEXT(64),
+    VARI_V_CLM3              TEXT(64),
+    VARI_V_CLM4              TEXT(64),
+    VARI_V_CLM5              TEXT(64),
+    VARI_V_CLM6              TEXT(64),
+    VARI_V_CLM7              TEXT(64),
+    VARI_V_CLM8              TEXT(64),
+    VARI_V_CLM9              TEXT(64),
+    VARI_V_CLM10             TEXT(64),
+    STOCK_SETTING_FLG        YESNO,
+    STOCK_AMOUNT_DISP        YESNO,
+    STOCK_TOTAL              INTEGER,
+    STOCK_NUMBER_ALERT       INTEGER,
+    PROCESS_OUT_STOCK        YESNO,
+    COMMENT_OUT_STOCK        TEXT(128),
+    NEW_ARRIVED_FLG          YESNO,
+    DELI_TYPE_ID             INTEGER,
+    SP_PRICE_FLAG            YESNO,
+    MONEY_SP_PRICE           CURRENCY,
+    MONEY_SP_PRICE_TAX       CURRENCY,
+    MAX_ORDER_RECEIPTS       INTEGER,
+    SALES_BEGINNING          DATETIME,
+    SALES_TERM               DATETIME,
+    PUBLISHING_BEGINNING     DATETIME,
+    PUBLISHING_END           DATETIME,
+    ARBITRARY_ITEM1          MEMO,
+    ARBITRARY_ITEM2          MEMO,
+    ARBITRARY_ITEM3          MEMO,
+    ARBITRARY_ITEM4          MEMO,
+    ARBITRARY_ITEM5          MEMO,
+    ARBITRARY_ITEM6          MEMO,
+    ARBITRARY_ITEM7          MEMO,
+    ARBITRARY_ITEM8          MEMO,
+    CMD_IMAGE_URI_MAIN       TEXT(128),
+    CMD_IMAGE_SIZE_MAIN      INTEGER,
+    CMD_IMAGE_UNIT_MAIN      TEXT(1),
+    CMD_IMAGE_URI_SUB1       TEXT(128),
+    CMD_IMAGE_SIZE_SUB1      INTEGER,
+    CMD_IMAGE_UNIT_SUB1      TEXT(1),
+    CMD_IMAGE_URI_SUB2       TEXT(128),
+    CMD_IMAGE_SIZE_SUB2      INTEGER,
+    CMD_IMAGE_UNIT_SUB2      TEXT(1),
+    CMD_IMAGE_URI_NAIL       TEXT(128),
+    CMD_IMAGE_SIZE_NAIL      INTEGER,
+    CMD_IMAGE_UNIT_NAIL      TEXT(1),
+    RECOM_CMD_ID1            TEXT(8),
+    RECOM_CMD_ID2            TEXT(8),
+    RECOM_CMD_ID3            TEXT(8),
+    RECOM_FLG                YESNO,
+    RECOM_DEGREE             INTEGER,
+    REVIEW_DISP              YESNO,
+    OPENING_TO_PUBLIC        YESNO,
+    PRIMARY KEY (SITE_ID, CMD_BASIC_ID)
+);
+
+-- Used by: 003, 005, 008
+-- Positional order fixed by: 003 P0008/UserInterface/P0008/DtItemVariationData.cs:219 SetData(string[])
+-- No key: rows are deleted and re-inserted per item; (SITE_ID, CMD_BASIC_ID, ALERT_FLG, V_GROUP_NO) looks unique
+-- but no code relies on it.
+CREATE TABLE DT_ITEM_VARIATION (
+    SITE_ID                  INTEGER,
+    CMD_BASIC_ID             TEXT(8),
+    ALERT_FLG                YESNO,
+    V_GROUP_NO               INTEGER,
+    H_GROUP1                 INTEGER,
+    H_GROUP2                 INTEGER,
+    H_GROUP3                 INTEGER,
+    H_GROUP4                 INTEGER,
+    H_GROUP5                 INTEGER,
+    H_GROUP6                 INTEGER,
+    H_GROUP7                 INTEGER,
+    H_GROUP8                 INTEGER,
+    H_GROUP9                 INTEGER,
+    H_GROUP10                INTEGER
+);
+
+-- Used by: 003, 005, 008
+-- Order = parameters DefaultCreateTableDataAccess.cs:603-605 (80 rows per site); the template reader DtItemCategoryData reads this order.
+CREATE TABLE DT_ITEM_CATEGORY (
+    SITE_ID                  INTEGER,
+    CMD_CATEGORY_ID          INTEGER,
+    CMD_CATEGORY_NAME        TEXT(255),
+    PRIMARY KEY (SITE_ID, CMD_CATEGORY_ID)
+);
+
+-- Used by: 003, 005, 008
+-- Positional order fixed by: 003 P0008/module.cs:205 SetData(string[]) (class DtItemGroupData)
+CREATE TABLE DT_ITEM_GROUP (
+    SITE_ID                  INTEGER,
+    PRODUCT_GRP_ID           INTEGER,
+    PRODUCT_GRP_NAME         TEXT(255),
+    CMD_CATEGORY_ID          INTEGER,
+    PRIMARY KEY (SITE_ID, PRODUCT_GRP_ID)
+);
+
+-- Used by: 003, 005, 006 (via P0205Logic.GetItemFree; its DataAccess is not in the tree), 008
+-- Positional order fixed by: 003 P0008/UserInterface/P0008/DtItemFreeData.cs:75 SetData(string[])
+CREATE TABLE DT_ITEM_FREE (
+    SITE_ID                  INTEGER,
+    ARBITRARY_ITEM_ID        INTEGER,
+    ARBITRARY_ITEM_NAME      TEXT(255),
+    PRIMARY KEY (SITE_ID, ARBITRARY_ITEM_ID)
 );
 
 -- マスタ行（コードは読むだけで書かない）

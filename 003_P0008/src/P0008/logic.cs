@@ -12,7 +12,7 @@ namespace SHARP.Advance.Win.UserInterface
     /// </summary>
     internal class P0008Logic
     {
-        private const string SITE_ROOT_PATH = "..\\site\\";
+        private static readonly string SITE_ROOT_PATH = AdvanceProperties.AppPath + "..\\site\\";
 
         private DefaultCreateTableDataAccess _dctda;
 

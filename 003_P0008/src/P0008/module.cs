@@ -13,7 +13,7 @@ namespace SHARP.Advance.Win.UserInterface
     public class DtModuleItemListData : AbstractDataClass
     {
         /// <summary>テーブル名</summary>
-        public const string TABLE_NAME = "DT_";
+        public const string TABLE_NAME = "DT_MODULE_ITEM_LIST";
         /// <summary>カラム名（サイトID）</summary>
         public const string COLUMN_SITE_ID = "SITE_ID";
         /// <summary>カラム名（モジュールID）</summary>

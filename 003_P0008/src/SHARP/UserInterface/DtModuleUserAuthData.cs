@@ -8,7 +8,7 @@ namespace SHARP.Advance.Win.UserInterface
     /// <summary>
     /// DT_MODULE_USER_AUTHテーブルの項目クラスです。
     /// </summary>
-    public class DtModuleUserAuthData : AbstractDataClass
+    public partial class DtModuleUserAuthData : AbstractDataClass
     {
         /// <summary>
         /// テーブル名

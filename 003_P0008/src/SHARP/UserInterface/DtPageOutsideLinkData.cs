@@ -13,7 +13,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <summary>
         /// テーブル名
         /// </summary>
-        public const string TABLE_NAME = "DT_";
+        public const string TABLE_NAME = "DT_PAGE_OUTSIDE_LINK";
 
         /// <summary>
         /// サイトIDのカラム名

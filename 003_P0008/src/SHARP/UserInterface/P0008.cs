@@ -114,6 +114,7 @@ namespace SHARP.Advance.Win.UserInterface
                         //プロセス変数に追加したサイトを選択した状態にしておく。
                         AdvanceProperties.SiteId = data.SiteId.ToString();
                         AdvanceProperties.SiteSaveName = data.SiteSaveName;
+                        _plogic.CreateSiteFolder(data.SiteSaveName);
 
                         //テーブルの作成ができたので、親ウィンドウへ制御を返す。
                         IFormParent frmP0001 = (IFormParent)this.Owner;

@@ -95,6 +95,7 @@ namespace SHARP.Advance.Win.UserInterface
                         cmd.Parameters.Add(new OleDbParameter("SSL_SITE_INIT_FOLDER", "ssl"));
                         cmd.Parameters.Add(new OleDbParameter("SSL_SITE_ADDR", "https://"));
                         cmd.Parameters.Add(new OleDbParameter("MAX_CAPA_SITE", 300));
+                        cmd.Parameters.Add(new OleDbParameter("FOLDER_NAME", dcd.SiteSaveName));
                         num = _adau.Update(cmd);
                         if (num <= 0)
                         {
@@ -191,8 +192,8 @@ namespace SHARP.Advance.Win.UserInterface
                         cmd.Parameters.Add(new OleDbParameter("SITE_ID", dcd.SiteId));
                         cmd.Parameters.Add(new OleDbParameter("LAYOUT_PATTERN_ID", 8));
                         cmd.Parameters.Add(new OleDbParameter("WHOLE_DISP_POSI", "C"));
-                        cmd.Parameters.Add(new OleDbParameter("PAGE_BLANK_LEFT", 0));
-                        cmd.Parameters.Add(new OleDbParameter("PAGE_BLANK_TOP", 0));
+                        cmd.Parameters.Add(new OleDbParameter("PAGE_BLANK_LEFT", (object)0));
+                        cmd.Parameters.Add(new OleDbParameter("PAGE_BLANK_TOP", (object)0));
                         cmd.Parameters.Add(new OleDbParameter("WHOLE_WIDTH_VALUE", 800));
                         cmd.Parameters.Add(new OleDbParameter("WHOLE_WIDTH_UNIT", "X"));
                         cmd.Parameters.Add(new OleDbParameter("FONT_KIND", "PG"));
@@ -297,7 +298,7 @@ namespace SHARP.Advance.Win.UserInterface
                         break;
                     case "DT_PAGE":
                         cmd.Parameters.Add(new OleDbParameter("SITE_ID", dcd.SiteId));
-                        cmd.Parameters.Add(new OleDbParameter("PAGE_ID", 0));
+                        cmd.Parameters.Add(new OleDbParameter("PAGE_ID", (object)0));
                         cmd.Parameters.Add(new OleDbParameter("PAGE_NAME", "トップページ"));
                         cmd.Parameters.Add(new OleDbParameter("PAGE_KIND", 1));
                         cmd.Parameters.Add(new OleDbParameter("TREE_ADDR", "000000000"));
@@ -311,7 +312,7 @@ namespace SHARP.Advance.Win.UserInterface
                         break;
                     case "DT_PAGE_FREE":
                         cmd.Parameters.Add(new OleDbParameter("SITE_ID", dcd.SiteId));
-                        cmd.Parameters.Add(new OleDbParameter("PAGE_ID", 0));
+                        cmd.Parameters.Add(new OleDbParameter("PAGE_ID", (object)0));
                         cmd.Parameters.Add(new OleDbParameter("DIS_NUM_PAGE", 10));
                         num = _adau.Update(cmd);
                         if (num <= 0)
@@ -342,7 +343,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "商品一覧"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -371,7 +372,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "カテゴリリンク"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -405,7 +406,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "ページリンク"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -436,7 +437,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "ピックアップ商品"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -471,7 +472,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "プロフィール"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -508,7 +509,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "スライドショー"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -537,7 +538,7 @@ namespace SHARP.Advance.Win.UserInterface
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_NAME", "ユーザー認証"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd2.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd2.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd2.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             num = _adau.Update(cmd2);
                             if (num <= 0)
@@ -567,7 +568,7 @@ namespace SHARP.Advance.Win.UserInterface
                             }
                             cmd.Parameters.Add(new OleDbParameter("MODULE_TYPE", "D"));
                             cmd.Parameters.Add(new OleDbParameter("MODULE_STOCK_DISP", updateNum));
-                            cmd.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", 0));
+                            cmd.Parameters.Add(new OleDbParameter("SIDEBAR_DISP", (object)0));
                             cmd.Parameters.Add(new OleDbParameter("SIDE_KBN", "S"));
                             updateNumAll = _adau.Update(cmd);
                             num += updateNumAll;

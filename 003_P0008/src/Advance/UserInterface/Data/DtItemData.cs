@@ -3,7 +3,7 @@ namespace SHARP.Advance.Win.UserInterface{
     /// <summary>
     /// DT_ITEM 保持クラス。
     /// </summary>
-    public class DtItemData : AbstractDataClass
+    public partial class DtItemData : AbstractDataClass
     {
         #region クラス テーブル名
         /// <summary>テーブル名</summary>

@@ -9,7 +9,7 @@ namespace SHARP.Advance.Win.UserInterface
 	/// <summary>
 	/// DT_PAGE
 	/// </summary>
-	public class DtPageData : AbstractDataClass
+	public partial class DtPageData : AbstractDataClass
 	{
 		#region contant definition
 		public const String TABLE_NAME = "DT_PAGE";
