@@ -17,12 +17,16 @@ namespace ais1.Tests
     public class StartTests
     {
         /// <summary>Program.Main を呼ぶ（M0001 が開いたら閉じる）</summary>
-        private static System.Collections.Generic.List<Shown> Start(Action<Form> onMain = null)
+        private static System.Collections.Generic.List<Shown> Start(Action<Form> onMain = null, Action<Form> onNewSite = null)
         {
             Type program = typeof(M0001).Assembly.GetType("Program");
             program.GetField("isDBVersionBig", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
             return Ui.Run(() => program.GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null),
-                          f => { if (f is M0001) { if (onMain != null) onMain(f); f.Close(); } });
+                          f =>
+                          {
+                              if (f is P0008) { if (onNewSite != null) onNewSite(f); f.Close(); }
+                              if (f is M0001) { if (onMain != null) onMain(f); f.Close(); }
+                          });
         }
 
         [Fact]
@@ -30,8 +34,11 @@ namespace ais1.Tests
         {
             TestDb.Fresh();
             M0001 main = null;
-            Assert.Empty(Start(f => main = (M0001)f));
+            bool newSite = false;
+            Assert.Empty(Start(f => main = (M0001)f, f => newSite = true));
             Assert.NotNull(main);
+            // サイトが無いので新規作成（P0008）から始まる
+            Assert.True(newSite);
             Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM DT_VERSION WHERE MAJOR_VERSION = 1 AND MINOR_VERSION = 20 AND RELEASE_VERSION = 2"));
         }
 

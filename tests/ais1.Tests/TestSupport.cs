@@ -107,7 +107,7 @@ namespace ais1.Tests
     {
         /// <summary>
         /// action を実行する。その間に開いたメッセージボックスは記録して answer で閉じ、
-        /// それ以外のフォームは開いたときに一度 onForm へ渡す。
+        /// それ以外のフォームは一番上に来たときに一度 onForm へ渡す。
         /// </summary>
         public static List<Shown> Run(Action action, Action<Form> onForm = null, DialogResult answer = DialogResult.OK)
         {
@@ -116,24 +116,27 @@ namespace ais1.Tests
             Timer timer = new Timer { Interval = 10 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                // 一番上（最後に開いた）フォームだけを扱う。モーダルの下の画面には触らない。
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible);
+                if (f == null)
                 {
-                    if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                    return;
+                }
+                if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                {
+                    shown.Add(new Shown
                     {
-                        shown.Add(new Shown
-                        {
-                            Text = (string)Field(f, "msgbox_text"),
-                            Buttons = (MessageBoxButtons)Field(f, "msgbox_buttons"),
-                            Icon = Field(f, "alert_type").ToString(),
-                            Default = (MessageBoxDefaultButton)Field(f, "msgbox_default"),
-                        });
-                        f.DialogResult = answer;
-                        f.Close();
-                    }
-                    else if (f.Visible && seen.Add(f) && onForm != null)
-                    {
-                        onForm(f);
-                    }
+                        Text = (string)Field(f, "msgbox_text"),
+                        Buttons = (MessageBoxButtons)Field(f, "msgbox_buttons"),
+                        Icon = Field(f, "alert_type").ToString(),
+                        Default = (MessageBoxDefaultButton)Field(f, "msgbox_default"),
+                    });
+                    f.DialogResult = answer;
+                    f.Close();
+                }
+                else if (seen.Add(f) && onForm != null)
+                {
+                    onForm(f);
                 }
             };
             timer.Start();

@@ -30,6 +30,7 @@ namespace SHARP.Advance.Win.UserInterface
         {
             this.mnsMain = new System.Windows.Forms.MenuStrip();
             this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNewSite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBackUp = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuResetJobSchedule = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSendSite = new System.Windows.Forms.ToolStripMenuItem();
@@ -81,6 +82,7 @@ namespace SHARP.Advance.Win.UserInterface
             // mnuFile
             // 
             this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuNewSite,
             this.mnuBackUp,
             this.mnuResetJobSchedule,
             this.mnuSendSite,
@@ -88,6 +90,12 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuExit});
             this.mnuFile.Name = "mnuFile";
             this.mnuFile.Text = "ファイル(&F)";
+            // 
+            // mnuNewSite
+            // 
+            this.mnuNewSite.Name = "mnuNewSite";
+            this.mnuNewSite.Text = "新規作成(&N)...";
+            this.mnuNewSite.Click += new System.EventHandler(this.mnuNewSite_Click);
             // 
             // mnuBackUp
             // 
@@ -411,6 +419,7 @@ namespace SHARP.Advance.Win.UserInterface
 
         private System.Windows.Forms.MenuStrip mnsMain;
         private System.Windows.Forms.ToolStripMenuItem mnuFile;
+        private System.Windows.Forms.ToolStripMenuItem mnuNewSite;
         private System.Windows.Forms.ToolStripMenuItem mnuBackUp;
         private System.Windows.Forms.ToolStripMenuItem mnuResetJobSchedule;
         private System.Windows.Forms.ToolStripMenuItem mnuSendSite;

@@ -112,13 +112,18 @@ namespace SHARP.Advance.Win.UserInterface
 
         #region 画面イベント
         /// <summary>
-        /// 画面表示時：サイト一覧を読み込み、先頭のサイトを開く
+        /// 画面表示時：サイト一覧を読み込み、先頭のサイトを開く（サイトが無ければ新規作成を開く）
         /// </summary>
         private void M0001_Load(object sender, EventArgs e)
         {
             try
             {
                 LoadSites();
+                // サイトが1つも無い場合は新規作成から始める
+                if (cmbSite.Items.Count == 0)
+                {
+                    new P0008().ShowDialog(this);
+                }
             }
             catch (Exception ex)
             {
@@ -178,6 +183,12 @@ namespace SHARP.Advance.Win.UserInterface
             {
                 ShowError(ex);
             }
+        }
+
+        /// <summary>新規作成メニュー：サイトを新規作成する（P0008）</summary>
+        private void mnuNewSite_Click(object sender, EventArgs e)
+        {
+            new P0008().ShowDialog(this);
         }
 
         /// <summary>バックアップメニュー</summary>
