@@ -1218,7 +1218,7 @@ namespace SHARP.Advance.Win.UserInterface
         public Dictionary<string, DtItemData> GetItemList(int siteId)
         {
             string sql = string.Empty;
-            sql += @" SELECT  CMD_BASIC_ID,  CMD_INSERT_DAY,  CMD_CATEGORY_ID,  PRODUCT_GRP_ID,  VARI_DISP,  VARI_H_NAME,  VARI_H_CLM1,  VARI_H_CLM2,  VARI_H_CLM3,  VARI_H_CLM4,  VARI_H_CLM5,  VARI_H_CLM6,  VARI_H_CLM7,  VARI_H_CLM8,  VARI_H_CLM9,  VARI_H_CLM10,  VARI_V_NAME,  VARI_V_CLM1,  VARI_V_CLM2,  VARI_V_CLM3,  VARI_V_CLM4,  VARI_V_CLM5,  VARI_V_CLM6,  VARI_V_CLM7,  VARI_V_CLM8,  VARI_V_CLM9,  VARI_V_CLM10  FROM  DT_ITEM  WHERE SITE_ID = ? ";
+            sql += @" SELECT  CMD_BASIC_ID,  CMD_INSERT_DAY,  CMD_CATEGORY_ID,  PRODUCT_GRP_ID,  VARI_DISP,  VARI_H_NAME,  VARI_H_CLM1,  VARI_H_CLM2,  VARI_H_CLM3,  VARI_H_CLM4,  VARI_H_CLM5,  VARI_H_CLM6,  VARI_H_CLM7,  VARI_H_CLM8,  VARI_H_CLM9,  VARI_H_CLM10,  VARI_V_NAME,  VARI_V_CLM1,  VARI_V_CLM2,  VARI_V_CLM3,  VARI_V_CLM4,  VARI_V_CLM5,  VARI_V_CLM6,  VARI_V_CLM7,  VARI_V_CLM8,  VARI_V_CLM9,  VARI_V_CLM10,  STOCK_TOTAL,  STOCK_NUMBER_ALERT  FROM  DT_ITEM  WHERE SITE_ID = ? ";
 
             OleDbCommand cmd = new OleDbCommand(sql);
             cmd.Parameters.Clear();
@@ -1260,6 +1260,8 @@ namespace SHARP.Advance.Win.UserInterface
                     itemdata.VariVCLM8 = AdvanceUtil.ConvString(row["VARI_V_CLM8"]);
                     itemdata.VariVCLM9 = AdvanceUtil.ConvString(row["VARI_V_CLM9"]);
                     itemdata.VariVCLM10 = AdvanceUtil.ConvString(row["VARI_V_CLM10"]);
+                    itemdata.StockTotal = AdvanceUtil.ConvInt(row["STOCK_TOTAL"], -999);
+                    itemdata.StockNumberAlert = AdvanceUtil.ConvInt(row["STOCK_NUMBER_ALERT"], -999);
                     itemList.Add(itemdata.CmdBasicId, itemdata);
                 }
             }

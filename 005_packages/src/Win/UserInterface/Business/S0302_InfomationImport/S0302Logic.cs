@@ -246,7 +246,7 @@ namespace SHARP.Advance.Win.UserInterface
                 {
                     log.Add("アプリケーションエラーが発生しました。");
                     this._log.Fatal(ex.ToString());
-                    dac.Rollback();
+                    if (dac.IsTransaction()) { dac.Rollback(); } // JobSchedule.Schedule が既にロールバックしていれば行わない
                     isOK = false;
                 }
                 finally
@@ -2201,7 +2201,7 @@ namespace SHARP.Advance.Win.UserInterface
         {
             decimal work = price * taxRate;
             String val = work.ToString();
-            Int32 len = val.Substring(val.LastIndexOf(".") + 1).Length;
+            Int32 len = 0; // 円未満の端数を処理する
             Double fig = Math.Pow(10, len);
             if (price > 0)
             {
@@ -2217,7 +2217,7 @@ namespace SHARP.Advance.Win.UserInterface
         {
             decimal work = price * taxRate;
             String val = work.ToString();
-            Int32 len = val.Substring(val.LastIndexOf(".") + 1).Length;
+            Int32 len = 0; // 円未満の端数を処理する
             Double fig = Math.Pow(10, len);
             if (price > 0)
             {
@@ -2233,7 +2233,7 @@ namespace SHARP.Advance.Win.UserInterface
         {
             decimal work = price * taxRate;
             String val = work.ToString();
-            Int32 len = val.Substring(val.LastIndexOf(".") + 1).Length;
+            Int32 len = 0; // 円未満の端数を処理する
             Double fig = Math.Pow(10, len);
             if (price > 0)
             {

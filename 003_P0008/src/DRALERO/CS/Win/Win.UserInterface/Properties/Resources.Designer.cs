@@ -56,6 +56,12 @@ namespace SHARP.Advance.Win.UserInterface.Properties {
             }
         }
         
+        internal static string INSERT_SQL {
+            get {
+                return ResourceManager.GetString("INSERT_SQL", resourceCulture);
+            }
+        }
+        
         internal static string LIMIT_QUANTITY {
             get {
                 return ResourceManager.GetString("LIMIT_QUANTITY", resourceCulture);
@@ -215,6 +221,12 @@ namespace SHARP.Advance.Win.UserInterface.Properties {
         internal static string TREATMENT_TAX {
             get {
                 return ResourceManager.GetString("TREATMENT_TAX", resourceCulture);
+            }
+        }
+        
+        internal static string UPDATE_SQL {
+            get {
+                return ResourceManager.GetString("UPDATE_SQL", resourceCulture);
             }
         }
     }
