@@ -36,6 +36,8 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuSendSite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImportItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cmbSite = new System.Windows.Forms.ComboBox();
             this.tvSiteMap = new System.Windows.Forms.TreeView();
             this.cmbPageKind = new System.Windows.Forms.ComboBox();
@@ -73,7 +75,8 @@ namespace SHARP.Advance.Win.UserInterface
             // mnsMain
             // 
             this.mnsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuFile});
+            this.mnuFile,
+            this.mnuItem});
             this.mnsMain.Location = new System.Drawing.Point(0, 0);
             this.mnsMain.Name = "mnsMain";
             this.mnsMain.Size = new System.Drawing.Size(1000, 24);
@@ -124,6 +127,19 @@ namespace SHARP.Advance.Win.UserInterface
             // mnuSeparator1
             // 
             this.mnuSeparator1.Name = "mnuSeparator1";
+            // 
+            // mnuItem
+            // 
+            this.mnuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuImportItem});
+            this.mnuItem.Name = "mnuItem";
+            this.mnuItem.Text = "商品(&I)";
+            // 
+            // mnuImportItem
+            // 
+            this.mnuImportItem.Name = "mnuImportItem";
+            this.mnuImportItem.Text = "商品情報インポート(&I)...";
+            this.mnuImportItem.Click += new System.EventHandler(this.mnuImportItem_Click);
             // 
             // cmbSite
             // 
@@ -425,6 +441,8 @@ namespace SHARP.Advance.Win.UserInterface
         private System.Windows.Forms.ToolStripMenuItem mnuSendSite;
         private System.Windows.Forms.ToolStripSeparator mnuSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuImportItem;
         private System.Windows.Forms.ComboBox cmbSite;
         private System.Windows.Forms.TreeView tvSiteMap;
         private System.Windows.Forms.ComboBox cmbPageKind;

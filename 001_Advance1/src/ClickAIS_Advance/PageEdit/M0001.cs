@@ -219,6 +219,15 @@ namespace SHARP.Advance.Win.UserInterface
             }
         }
 
+        /// <summary>商品情報インポートメニュー</summary>
+        private void mnuImportItem_Click(object sender, EventArgs e)
+        {
+            using (S0302 frm = new S0302())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         /// <summary>終了メニュー</summary>
         private void mnuExit_Click(object sender, EventArgs e)
         {
