@@ -5,8 +5,6 @@ namespace SHARP.Advance.Win.UserInterface
     using Infragistics.Win.UltraWinDataSource;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
-    using SHARP.Advance.Global.Common;
-    using SHARP.Advance.Global.Message;
     using SHARP.Advance.Win.Common;
 
     /// <summary>

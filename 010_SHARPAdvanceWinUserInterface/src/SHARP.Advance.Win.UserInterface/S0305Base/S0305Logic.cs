@@ -6,8 +6,6 @@ namespace SHARP.Advance.Win.UserInterface
     using Infragistics.Win.UltraWinDataSource;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
-    using SHARP.Advance.Global.Common;
-    using SHARP.Advance.Global.Message;
     using SHARP.Advance.Win.Common;
 
     /// <summary>
@@ -31,7 +29,7 @@ namespace SHARP.Advance.Win.UserInterface
                 sRow[2] = Convert.ToString(carriageType.Rows[i].ItemArray[2]);
                 for (int ic = 3; ic <= 50; ic++)
                 {
-                    sRow[ic] = Convert.ToInt32(carriageType.Rows[i].ItemArray[ic]);
+                    sRow[ic] = carriageType.Rows[i].IsNull(ic) ? null : (object)Convert.ToInt32(carriageType.Rows[i].ItemArray[ic]);
                 }
                 
                 sRow[51] = Convert.ToString(carriageType.Rows[i].ItemArray[51]);

@@ -173,8 +173,9 @@ namespace SHARP.Advance.Win.UserInterface
             }
 
             // 登録
-            string strSelMaxId = "SELECT MAX(DELI_TYPE_ID) AS MAXID FROM DT_CARRIAGE_TYPE";
+            string strSelMaxId = "SELECT MAX(DELI_TYPE_ID) AS MAXID FROM DT_CARRIAGE_TYPE WHERE SITE_ID = ?";
             OleDbCommand cmdSelMaxId = new OleDbCommand(strSelMaxId);
+            cmdSelMaxId.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
             object maxIdObj = dac.GetScalar(cmdSelMaxId);
             int maxId;
             if (maxIdObj is DBNull)
