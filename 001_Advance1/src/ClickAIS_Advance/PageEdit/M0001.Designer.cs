@@ -38,6 +38,8 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImportItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSite = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCarriage = new System.Windows.Forms.ToolStripMenuItem();
             this.cmbSite = new System.Windows.Forms.ComboBox();
             this.tvSiteMap = new System.Windows.Forms.TreeView();
             this.cmbPageKind = new System.Windows.Forms.ComboBox();
@@ -76,7 +78,8 @@ namespace SHARP.Advance.Win.UserInterface
             // 
             this.mnsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuFile,
-            this.mnuItem});
+            this.mnuItem,
+            this.mnuSite});
             this.mnsMain.Location = new System.Drawing.Point(0, 0);
             this.mnsMain.Name = "mnsMain";
             this.mnsMain.Size = new System.Drawing.Size(1000, 24);
@@ -140,6 +143,19 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuImportItem.Name = "mnuImportItem";
             this.mnuImportItem.Text = "商品情報インポート(&I)...";
             this.mnuImportItem.Click += new System.EventHandler(this.mnuImportItem_Click);
+            // 
+            // mnuSite
+            // 
+            this.mnuSite.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCarriage});
+            this.mnuSite.Name = "mnuSite";
+            this.mnuSite.Text = "サイト設定(&S)";
+            // 
+            // mnuCarriage
+            // 
+            this.mnuCarriage.Name = "mnuCarriage";
+            this.mnuCarriage.Text = "送料計算パターン(&C)...";
+            this.mnuCarriage.Click += new System.EventHandler(this.mnuCarriage_Click);
             // 
             // cmbSite
             // 
@@ -443,6 +459,8 @@ namespace SHARP.Advance.Win.UserInterface
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuItem;
         private System.Windows.Forms.ToolStripMenuItem mnuImportItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuSite;
+        private System.Windows.Forms.ToolStripMenuItem mnuCarriage;
         private System.Windows.Forms.ComboBox cmbSite;
         private System.Windows.Forms.TreeView tvSiteMap;
         private System.Windows.Forms.ComboBox cmbPageKind;

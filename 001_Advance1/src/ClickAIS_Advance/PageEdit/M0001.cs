@@ -228,6 +228,15 @@ namespace SHARP.Advance.Win.UserInterface
             }
         }
 
+        /// <summary>送料計算パターンメニュー：配送タイプと送料・販売条件（S0305）</summary>
+        private void mnuCarriage_Click(object sender, EventArgs e)
+        {
+            using (S0305 frm = new S0305())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         /// <summary>終了メニュー</summary>
         private void mnuExit_Click(object sender, EventArgs e)
         {
