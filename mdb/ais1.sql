@@ -865,6 +865,18 @@ CREATE TABLE DT_ITEM_FREE (
     PRIMARY KEY (SITE_ID, ARBITRARY_ITEM_ID)
 );
 
+-- Used by: 008
+-- Order = INSERT column list 008 CodeLibrary/WinP/UserInterface/P0311DataAccess.cs:460.
+CREATE TABLE DT_ITEM_REVIEW (
+    SITE_ID                  INTEGER,
+    CMD_BASIC_ID             TEXT(8),
+    REVIEW_ID                INTEGER,
+    USER_NAME                TEXT(255),
+    TITLE                    TEXT(255),
+    COMMENTS                 MEMO,
+    PRIMARY KEY (SITE_ID, CMD_BASIC_ID, REVIEW_ID)
+);
+
 -- マスタ行（コードは読むだけで書かない）
 -- DB のバージョンは 1.9.4。初回起動で AppUpdate_1_10_00 から 1_20_02 までの5つが走る。
 INSERT INTO DT_VERSION (ORDER_ID, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION) VALUES (0, 1, 9, 4);

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using SHARP.Advance.Win.Data;
 using SHARP.Advance.Win.Common;
-using SHARP.Advance.Win.Validation;
 using SHARP.Advance.Win.UserControls;
-using SHARP.Advance.Win.Data.XmlSchema;
 using System.Reflection;
 
 namespace SHARP.Advance.Win.UserInterface
@@ -820,7 +817,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.txbArbitrary8.Text = data.ArbitraryItem8;
 
             // 画像メイン
-            this.LoadImage(data.CmdImageUriMain, this.pcbImageMain);
+            LoadImage(data.CmdImageUriMain, this.pcbImageMain);
             if (data.CmdImageSizeMain < 0)
             {
                 this.wdbImageMain.WidthValue = null;
@@ -832,7 +829,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.wdbImageMain.WidthUnit = data.CmdImageUnitMain;
 
             // 画像サブ1
-            this.LoadImage(data.CmdImageUriSub1, this.pcbImageSub1);
+            LoadImage(data.CmdImageUriSub1, this.pcbImageSub1);
             if (data.CmdImageSizeSub1 < 0)
             {
                 this.wdbImageSub1.WidthValue = null;
@@ -844,7 +841,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.wdbImageSub1.WidthUnit = data.CmdImageUnitSub1;
 
             // 画像サブ2
-            this.LoadImage(data.CmdImageUriSub2, this.pcbImageSub2);
+            LoadImage(data.CmdImageUriSub2, this.pcbImageSub2);
             if (data.CmdImageSizeSub2 < 0)
             {
                 this.wdbImageSub2.WidthValue = null;
@@ -856,7 +853,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.wdbImageSub2.WidthUnit = data.CmdImageUnitSub2;
 
             // 画像:サムネイル
-            this.LoadImage(data.CmdImageUriNail, this.pcbImageThumbNail);
+            LoadImage(data.CmdImageUriNail, this.pcbImageThumbNail);
             if (data.CmdImageUnitNail == "X")
             {
                 this.lblImageSizeNail.Text = "表示サイズ　　設定値固定　　推奨サイズ　　" + data.CmdImageSizeNail

@@ -10,29 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinSchedule;
 //
 using SHARP.Advance.Win.Common;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.WorkerKubunKind;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.ErrorKind;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.JobKind;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.ProcessFinishFlag;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.YesNoKind;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.LoginPartsKind;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.LoginPassWordGenerationKind;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.StatusFlag;
-using SHARP.Advance.Win.Common.AdvanceCntEnumConst.ShowingMode;
-using SHARP.Advance.Win.Common.AdvanceCntLiteralConst;
-
-using SHARP.Advance.Win.Common.AdvanceCommonDTO;
-using SHARP.Advance.Win.Common.AdvanceIFDTO;
-using SHARP.Advance.Win.Common.AdvanceTDTO;
-using SHARP.Advance.Win.Common.AdvanceMDTO;
-using SHARP.Advance.Win.Common.AdvanceVDTO;
-using SHARP.Advance.Win.Common.AdvanceIFServices;
-using SHARP.Advance.Win.Common.AdvanceTServices;
-using SHARP.Advance.Win.Common.AdvanceMServices;
-using SHARP.Advance.Win.Common.AdvanceVServices;
-
-using SHARP.WidthBox.Win;
 
 #endregion
 
@@ -431,11 +408,11 @@ namespace SHARP.Advance.Win.UserInterface {
             try {
                 AdvanceMessageBox ms = new AdvanceMessageBox();
 
-                if (!AdvanceUtil.IsValidMasterData(txbUserName.Text, true)) {
+                if (AdvanceUtil.IsValidMasterData(txbUserName.Text, true)) {
                     ms.Show("W003", "ユーザー", Environment.NewLine + "・制御文字は使えません。");
-                } else if (!AdvanceUtil.IsValidMasterData(txbTitle.Text, true)) {
+                } else if (AdvanceUtil.IsValidMasterData(txbTitle.Text, true)) {
                     ms.Show("W003", "タイトル", Environment.NewLine + "・制御文字は使えません。");
-                } else if (!AdvanceUtil.IsValidMasterData(txbNaiyou.Text, false)) {
+                } else if (AdvanceUtil.IsValidMasterData(txbNaiyou.Text, false)) {
                     ms.Show("W003", "内容", Environment.NewLine + "・制御文字は使えません。");
                 } else {
                     int ugdreviewRowCount = udsReview.Rows.Count;
@@ -482,11 +459,11 @@ namespace SHARP.Advance.Win.UserInterface {
             try {
                 if (ugdReview.ActiveRow != null) {
                     AdvanceMessageBox ms = new AdvanceMessageBox();
-                    if (!AdvanceUtil.IsValidMasterData(txbUserName.Text, true)) {
+                    if (AdvanceUtil.IsValidMasterData(txbUserName.Text, true)) {
                         ms.Show("W003", "ユーザー", Environment.NewLine + "・制御文字は使えません。");
-                    } else if (!AdvanceUtil.IsValidMasterData(txbTitle.Text, true)) {
+                    } else if (AdvanceUtil.IsValidMasterData(txbTitle.Text, true)) {
                         ms.Show("W003", "タイトル", Environment.NewLine + "・制御文字は使えません。");
-                    } else if (!AdvanceUtil.IsValidMasterData(txbNaiyou.Text, false)) {
+                    } else if (AdvanceUtil.IsValidMasterData(txbNaiyou.Text, false)) {
                         ms.Show("W003", "内容", Environment.NewLine + "・制御文字は使えません。");
                     } else {
                         int ugdReviewActiveRowIndex = ugdReview.ActiveRow.Index;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using WorkBench;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -8,20 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinSchedule;
 using SHARP.Advance;
-using SHARP.Advance.Win.EntryForm;
-using SHARP.Advance.Win.UserContorl;
-using SHARP.Advance.Win.Util;
-using DbCommand = SHARP.Advance.Access.Object.MD.MD03.MD03002;
-using DbNameTable = SHARP.Advance.Access.Object.MD.MD06.MD06002;
-using DbDefault = SHARP.Advance.Access.Object.MD.MD06.MD06003;
-using DbRegCtl = SHARP.Advance.Access.Object.MD.MD06.MD06001;
-using DbTaxRate = SHARP.Advance.Access.Object.MD.MD13.MD13002;
-using DbTaxFractionMethod = SHARP.Advance.Access.Object.MD.MD13.MD13004;
-using DbRecomDegree = SHARP.Advance.Access.Object.MD.MD03.MD03010;
-using DbGroup = SHARP.Advance.Access.Object.MD.MD03.MD03003;
-using DbCategory = SHARP.Advance.Access.Object.MD.MD03.MD03004;
-using DbCarriage = SHARP.Advance.Access.Object.MD.MD11.MD11001;
-using SHARP.Advance.Access.Object;
 using SHARP.Advance.Win.UserInterface;
 
 namespace SHARP.Advance.Win.UserInterface

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using MasterDb = SHARP.BPOInoutConversion.Base.Win.DbConnector.Dao.Ma;
 using SHARP.Advance.Win.Common;
-using SHARP.BPOInoutConversion.Base.Common.Common;
-using SHARP.BPOInoutConversion.Base.Common.Util;
-using SHARP.BPOInoutConversion.Base.Win.DbConnector.Dao.Ma.Property;
 using SHARP.Advance.Win.UserInterface;
 
 namespace SHARP.Advance.Win.UserInterface

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using SHARP.Advance.Win.Common;
-using SHARP.Advance.Win.Control;
 
 namespace SHARP.Advance.Win.UserInterface {
   /// <summary>

@@ -130,6 +130,16 @@ namespace SHARP.Advance.Win.Common
             
         }
 
+        /// <summary>
+        /// 制御文字チェック（改行も制御文字とする）
+        /// </summary>
+        /// <param name="str">チェック対象文字列</param>
+        /// <returns>true(制御文字あり) / false(制御文字なし)</returns>
+        public static bool IsValidMasterData(string str)
+        {
+            return IsValidMasterData(str, true);
+        }
+
         public static bool IsValidFullWidthKana(string value)
         {
             if (string.IsNullOrEmpty(value))
@@ -165,6 +175,18 @@ namespace SHARP.Advance.Win.Common
             ,"a","b","c","d","e","f","g","h","i","j","k","l","m","n","o","p","q","r","s","t","u","v","w","x","y","z"
             ,"1","2","3","4","5","6","7","8","9","0"});
 
+        #endregion
+
+        #region 上限金額チェック
+        /// <summary>
+        /// 上限金額（99,999,999円）を超えているか検証する。
+        /// </summary>
+        /// <param name="price">金額</param>
+        /// <returns>true(上限超え) / false(上限以内)</returns>
+        public static bool OverMaxedPrice(double price)
+        {
+            return price > 99999999;
+        }
         #endregion
 
         #region perlバージョンチェック
