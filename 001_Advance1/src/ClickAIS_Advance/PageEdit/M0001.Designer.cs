@@ -37,6 +37,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAddItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImportItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarriage = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,6 +67,9 @@ namespace SHARP.Advance.Win.UserInterface
             this.chImageSize = new System.Windows.Forms.ColumnHeader();
             this.chImageDate = new System.Windows.Forms.ColumnHeader();
             this.tabDoc = new System.Windows.Forms.TabPage();
+            this.tabItem = new System.Windows.Forms.TabPage();
+            this.dgvItem = new System.Windows.Forms.DataGridView();
+            this.btnModifyItem = new System.Windows.Forms.Button();
             this.lvDoc = new System.Windows.Forms.ListView();
             this.chDocName = new System.Windows.Forms.ColumnHeader();
             this.chDocSize = new System.Windows.Forms.ColumnHeader();
@@ -134,9 +138,16 @@ namespace SHARP.Advance.Win.UserInterface
             // mnuItem
             // 
             this.mnuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAddItem,
             this.mnuImportItem});
             this.mnuItem.Name = "mnuItem";
             this.mnuItem.Text = "商品(&I)";
+            // 
+            // mnuAddItem
+            // 
+            this.mnuAddItem.Name = "mnuAddItem";
+            this.mnuAddItem.Text = "商品登録(&A)...";
+            this.mnuAddItem.Click += new System.EventHandler(this.mnuAddItem_Click);
             // 
             // mnuImportItem
             // 
@@ -228,6 +239,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.tabMain.Controls.Add(this.tabModule);
             this.tabMain.Controls.Add(this.tabImage);
             this.tabMain.Controls.Add(this.tabDoc);
+            this.tabMain.Controls.Add(this.tabItem);
             this.tabMain.Location = new System.Drawing.Point(324, 32);
             this.tabMain.Name = "tabMain";
             this.tabMain.Size = new System.Drawing.Size(664, 560);
@@ -419,6 +431,37 @@ namespace SHARP.Advance.Win.UserInterface
             this.chDocDate.Text = "更新日時";
             this.chDocDate.Width = 160;
             // 
+            // tabItem
+            // 
+            this.tabItem.Controls.Add(this.dgvItem);
+            this.tabItem.Controls.Add(this.btnModifyItem);
+            this.tabItem.Name = "tabItem";
+            this.tabItem.Text = "商品";
+            this.tabItem.UseVisualStyleBackColor = true;
+            // 
+            // dgvItem
+            // 
+            this.dgvItem.AllowUserToAddRows = false;
+            this.dgvItem.AllowUserToDeleteRows = false;
+            this.dgvItem.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvItem.Location = new System.Drawing.Point(6, 6);
+            this.dgvItem.MultiSelect = false;
+            this.dgvItem.Name = "dgvItem";
+            this.dgvItem.ReadOnly = true;
+            this.dgvItem.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvItem.Size = new System.Drawing.Size(644, 490);
+            this.dgvItem.TabIndex = 40;
+            // 
+            // btnModifyItem
+            // 
+            this.btnModifyItem.Location = new System.Drawing.Point(6, 502);
+            this.btnModifyItem.Name = "btnModifyItem";
+            this.btnModifyItem.Size = new System.Drawing.Size(96, 24);
+            this.btnModifyItem.TabIndex = 41;
+            this.btnModifyItem.Text = "修正...";
+            this.btnModifyItem.UseVisualStyleBackColor = true;
+            this.btnModifyItem.Click += new System.EventHandler(this.btnModifyItem_Click);
+            // 
             // M0001
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -458,7 +501,11 @@ namespace SHARP.Advance.Win.UserInterface
         private System.Windows.Forms.ToolStripSeparator mnuSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuAddItem;
         private System.Windows.Forms.ToolStripMenuItem mnuImportItem;
+        private System.Windows.Forms.TabPage tabItem;
+        private System.Windows.Forms.DataGridView dgvItem;
+        private System.Windows.Forms.Button btnModifyItem;
         private System.Windows.Forms.ToolStripMenuItem mnuSite;
         private System.Windows.Forms.ToolStripMenuItem mnuCarriage;
         private System.Windows.Forms.ComboBox cmbSite;

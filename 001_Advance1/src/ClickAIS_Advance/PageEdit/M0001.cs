@@ -219,6 +219,17 @@ namespace SHARP.Advance.Win.UserInterface
             }
         }
 
+        /// <summary>商品登録メニュー：新しい商品を登録する（P0311 登録モード）</summary>
+        private void mnuAddItem_Click(object sender, EventArgs e)
+        {
+            using (P0311 frm = new P0311())
+            {
+                frm.InitAddMode();
+                frm.ShowDialog(this);
+            }
+            LoadItems();
+        }
+
         /// <summary>商品情報インポートメニュー</summary>
         private void mnuImportItem_Click(object sender, EventArgs e)
         {
@@ -226,6 +237,7 @@ namespace SHARP.Advance.Win.UserInterface
             {
                 frm.ShowDialog(this);
             }
+            LoadItems();
         }
 
         /// <summary>送料計算パターンメニュー：配送タイプと送料・販売条件（S0305）</summary>
@@ -355,6 +367,22 @@ namespace SHARP.Advance.Win.UserInterface
             Execute(SaveModuleStock);
         }
 
+        /// <summary>商品タブの修正ボタン：選んだ商品を修正する（P0311 修正モード）</summary>
+        private void btnModifyItem_Click(object sender, EventArgs e)
+        {
+            if (dgvItem.CurrentRow == null)
+            {
+                new AdvanceMessageBox().Show(MESSAGE_ID_W003, "修正する商品", Environment.NewLine + "・選択してください。");
+                return;
+            }
+            using (P0311 frm = new P0311())
+            {
+                frm.InitModifyMode(Convert.ToString(dgvItem.CurrentRow.Cells[0].Value));
+                frm.ShowDialog(this);
+            }
+            LoadItems();
+        }
+
         /// <summary>画像・文書一覧の列見出しクリック：その列で並べ替える</summary>
         private void lvFile_ColumnClick(object sender, ColumnClickEventArgs e)
         {
@@ -396,6 +424,7 @@ namespace SHARP.Advance.Win.UserInterface
         private void LoadSiteData()
         {
             LoadSiteMap();
+            LoadItems();
 
             _partsStock = M0001Logic.GetPartsStockDataTable();
             FillStock(_partsStock, M0001Logic.GetPartsData());
@@ -452,6 +481,14 @@ namespace SHARP.Advance.Win.UserInterface
             tvSiteMap.ExpandAll();
             tvSiteMap.EndUpdate();
             _loadingSiteMap = false;
+        }
+
+        /// <summary>
+        /// サイトの商品一覧（商品IDと品名）を読み込む
+        /// </summary>
+        private void LoadItems()
+        {
+            dgvItem.DataSource = M0001DataAccess.GetDtItem();
         }
 
         /// <summary>

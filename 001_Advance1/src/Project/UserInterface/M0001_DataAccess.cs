@@ -1714,6 +1714,21 @@ namespace SHARP.Advance.Win.UserInterface {
         }
         #endregion
 
+        #region 商品一覧の取得
+        /// <summary>
+        /// DT_ITEMからサイトの商品一覧を取得するSQL発行
+        /// </summary>
+        /// <returns>商品ID・品名の一覧</returns>
+        public static DataTable GetDtItem() {
+            string strSql = "SELECT CMD_BASIC_ID AS 商品ID, NAME_ARTICLES AS 品名 FROM DT_ITEM WHERE SITE_ID = ? ORDER BY CMD_BASIC_ID";
+
+            AdvanceDataAcccessUtil dac = new AdvanceDataAcccessUtil();
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            return dac.Search(objCommand).Tables[0];
+        }
+        #endregion
+
         #region ダウンロードフォルダ名の取得
         /// <summary>
         /// アップロードを実行するフォルダを取得するSQL発行
