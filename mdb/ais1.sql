@@ -865,6 +865,20 @@ CREATE TABLE DT_ITEM_FREE (
     PRIMARY KEY (SITE_ID, ARBITRARY_ITEM_ID)
 );
 
+-- Used by: 004
+-- Order = INSERT column list DtUserDataAccess.cs:226.
+-- USER_ID is Access BINARY (read as (byte[]) at DtUserDataAccess.cs:151, bound OleDbType.Binary with
+-- Encoding.Unicode bytes at :288/:327). BINARY is outside the usual type list but the code needs byte[] back.
+CREATE TABLE DT_USER (
+    SITE_ID                  INTEGER,
+    USER_ID                  BINARY(255),
+    USER_PASSWORD            TEXT(255),
+    USER_NAME                TEXT(255),
+    INSERT_DAY               DATETIME,
+    REMARKS                  TEXT(255),
+    PRIMARY KEY (SITE_ID, USER_ID)
+);
+
 -- マスタ行（コードは読むだけで書かない）
 -- DB のバージョンは 1.9.4。初回起動で AppUpdate_1_10_00 から 1_20_02 までの5つが走る。
 INSERT INTO DT_VERSION (ORDER_ID, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION) VALUES (0, 1, 9, 4);

@@ -2,9 +2,12 @@
 // (Mono's own OleDb throws NotImplementedException). These types keep the names the code uses
 // and hand the work on to SQLite through Mono.Data.Sqlite. The Data Source file is opened as
 // SQLite with '\' read as '/'. Only the members the code calls are here.
+// Where Jet does what SQLite doesn't: a string passed as Date/DBDate becomes a date, and LIKE reads a
+// BINARY value (DT_USER.USER_ID, Unicode bytes) as its text (see OleDbLike).
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -18,6 +21,11 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         internal SqliteConnection Inner;
+
+        static OleDbConnection()
+        {
+            SqliteFunction.RegisterFunction(typeof(OleDbLike));
+        }
 
         public string ConnectionString { get; set; }
 
@@ -87,7 +95,10 @@ namespace System.Data.OleDb
         public OleDbParameter(string name, OleDbType type)
         {
             ParameterName = name;
+            OleDbType = type;
         }
+
+        public OleDbType OleDbType { get; set; }
 
         public string ParameterName { get; set; }
         public object Value { get; set; }
@@ -183,7 +194,12 @@ namespace System.Data.OleDb
             if (Transaction != null && Transaction.Inner != null) cmd.Transaction = Transaction.Inner;
             for (int i = 0; i < n; i++)
             {
-                object value = ((OleDbParameter)_parameters[i]).Value;
+                OleDbParameter p = (OleDbParameter)_parameters[i];
+                object value = p.Value;
+                if ((p.OleDbType == OleDbType.Date || p.OleDbType == OleDbType.DBDate) && value is string)
+                {
+                    value = DateTime.Parse((string)value);
+                }
                 cmd.Parameters.AddWithValue("@p" + i, value ?? DBNull.Value);
             }
             return cmd;
@@ -221,6 +237,25 @@ namespace System.Data.OleDb
             {
                 return da.Fill(dataSet);
             }
+        }
+    }
+
+    /// <summary>
+    /// Jet の LIKE（X LIKE Y は like(Y, X)）。BINARY の値は Unicode の文字列として比べ、大文字と小文字は区別しない。
+    /// SQLite の LIKE はバイト列の中の 0 で止まるので、Unicode のバイト列では一致しない。
+    /// </summary>
+    [SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
+    internal class OleDbLike : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] is DBNull || args[1] is DBNull)
+            {
+                return DBNull.Value;
+            }
+            string value = args[1] is byte[] ? Encoding.Unicode.GetString((byte[])args[1]) : Convert.ToString(args[1], CultureInfo.InvariantCulture);
+            string pattern = "^" + Regex.Escape(Convert.ToString(args[0], CultureInfo.InvariantCulture)).Replace("%", ".*").Replace("_", ".") + "$";
+            return Regex.IsMatch(value, pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline) ? 1 : 0;
         }
     }
 }

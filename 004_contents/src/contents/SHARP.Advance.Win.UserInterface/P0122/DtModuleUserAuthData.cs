@@ -7,24 +7,9 @@ namespace SHARP.Advance.Win.UserInterface
     /// <p>クラス概要：DT_MODULE_USER_AUTHテーブルデータクラス<br />
     /// </p>
     /// </summary>
-    internal class DtModuleUserAuthData
+    public partial class DtModuleUserAuthData
     {
         #region ==================== メンバ変数 =============
-        /// <summary>
-        /// サイトＩＤ
-        /// </summary>
-        private int _siteId;
-
-        /// <summary>
-        /// モジュールＩＤ
-        /// </summary>
-        private int _moduleId;
-
-        /// <summary>
-        /// タイトル
-        /// </summary>
-        private string _title;
-
         /// <summary>
         /// 字体
         /// </summary>
@@ -52,33 +37,6 @@ namespace SHARP.Advance.Win.UserInterface
         #endregion
 
         #region //==================== プロパティ =============
-
-        /// <summary>
-        /// サイトＩＤのget/setアクセス
-        /// </summary>
-        public int SiteId
-        {
-            get { return _siteId; }
-            set { _siteId = value; }
-        }
-
-        /// <summary>
-        /// モジュールＩＤのget/setアクセス
-        /// </summary>
-        public int ModuleId
-        {
-            get { return _moduleId; }
-            set { _moduleId = value; }
-        }
-
-        /// <summary>
-        /// タイトルのget/setアクセス
-        /// </summary>
-        public string Title
-        {
-            get { return _title; }
-            set { _title = value; }
-        }
 
         /// <summary>
         /// 字体のget/setアクセス
@@ -137,9 +95,9 @@ namespace SHARP.Advance.Win.UserInterface
         /// </summary>
         public DtModuleUserAuthData()
         {
-            _siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
-            _moduleId = AdvanceUtil.ConvInt(AdvanceProperties.ModuleId);
-            _title = string.Empty;
+            siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
+            moduleId = AdvanceUtil.ConvInt(AdvanceProperties.ModuleId);
+            title = string.Empty;
             _fontType = string.Empty;
             _fontSize = string.Empty;
             _foreColor = string.Empty;

@@ -7,18 +7,9 @@ namespace SHARP.Advance.Win.UserInterface
     /// <p>クラス概要：DT_PAGEテーブルデータクラス<br />
     /// </p>
     /// </summary>
-    internal class DtPageData
+    public partial class DtPageData
     {
         #region ==================== メンバ変数 =============
-
-        /// <summary>サイトＩＤ</summary>
-        private int _siteId;
-
-        /// <summary>ページＩＤ</summary>
-        private int _pageId;
-
-        /// <summary>名前</summary>
-        private string _pageName;
 
         /// <summary>URL</summary>
         private string _url;
@@ -31,33 +22,6 @@ namespace SHARP.Advance.Win.UserInterface
         #endregion
 
         #region //==================== プロパティ =============
-
-        /// <summary>
-        /// サイトＩＤのget/setアクセス
-        /// </summary>
-        public int SiteId
-        {
-            get { return _siteId; }
-            set { _siteId = value; }
-        }
-
-        /// <summary>
-        /// ページＩＤのget/setアクセス
-        /// </summary>
-        public int PageId
-        {
-            get { return _pageId; }
-            set { _pageId = value; }
-        }
-
-        /// <summary>
-        /// 名前のget/setアクセス
-        /// </summary>
-        public string PageName
-        {
-            get { return _pageName; }
-            set { _pageName = value; }
-        }
 
         /// <summary>
         /// URLのget/setアクセス
@@ -95,9 +59,9 @@ namespace SHARP.Advance.Win.UserInterface
         /// </summary>
         public DtPageData()
         {
-            _siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
-            _pageId = 0;
-            _pageName = string.Empty;
+            siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
+            pageId = 0;
+            pageName = string.Empty;
             _url = string.Empty;
             _treeAddress = string.Empty;
             _authFlg = false;

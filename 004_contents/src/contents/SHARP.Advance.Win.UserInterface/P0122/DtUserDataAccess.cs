@@ -233,7 +233,7 @@ namespace SHARP.Advance.Win.UserInterface
             odc.Parameters.Clear();
             // パラメータ
             odc.Parameters.Add(new OleDbParameter("SITE_ID", dud.SiteId));	// サイトＩＤ
-            odc.Parameters.Add(new OleDbParameter("USER_ID", dud.UserId));                   // ユーザーＩＤ
+            odc.Parameters.Add("USER_ID", System.Data.OleDb.OleDbType.Binary).Value = Encoding.Unicode.GetBytes(dud.UserId); // ユーザーＩＤ
             odc.Parameters.Add(new OleDbParameter("USER_PASSWORD", dud.UserPassWord));       // パスワード
             odc.Parameters.Add(new OleDbParameter("USER_NAME", dud.UserName));               // 氏名
             odc.Parameters.Add("INSERT_DAY", System.Data.OleDb.OleDbType.DBDate).Value = dud.InsertDay; // 登録日
