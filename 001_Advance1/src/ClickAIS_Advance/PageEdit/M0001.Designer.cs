@@ -41,6 +41,7 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuImportItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarriage = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUserAuth = new System.Windows.Forms.ToolStripMenuItem();
             this.cmbSite = new System.Windows.Forms.ComboBox();
             this.tvSiteMap = new System.Windows.Forms.TreeView();
             this.cmbPageKind = new System.Windows.Forms.ComboBox();
@@ -158,9 +159,16 @@ namespace SHARP.Advance.Win.UserInterface
             // mnuSite
             // 
             this.mnuSite.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuUserAuth,
             this.mnuCarriage});
             this.mnuSite.Name = "mnuSite";
             this.mnuSite.Text = "サイト設定(&S)";
+            // 
+            // mnuUserAuth
+            // 
+            this.mnuUserAuth.Name = "mnuUserAuth";
+            this.mnuUserAuth.Text = "ユーザー認証(&U)...";
+            this.mnuUserAuth.Click += new System.EventHandler(this.mnuUserAuth_Click);
             // 
             // mnuCarriage
             // 
@@ -508,6 +516,7 @@ namespace SHARP.Advance.Win.UserInterface
         private System.Windows.Forms.Button btnModifyItem;
         private System.Windows.Forms.ToolStripMenuItem mnuSite;
         private System.Windows.Forms.ToolStripMenuItem mnuCarriage;
+        private System.Windows.Forms.ToolStripMenuItem mnuUserAuth;
         private System.Windows.Forms.ComboBox cmbSite;
         private System.Windows.Forms.TreeView tvSiteMap;
         private System.Windows.Forms.ComboBox cmbPageKind;

@@ -240,6 +240,16 @@ namespace SHARP.Advance.Win.UserInterface
             LoadItems();
         }
 
+        /// <summary>ユーザー認証メニュー：ログインが必要なページ、ログインユーザー、ユーザー認証モジュール（P0122）</summary>
+        private void mnuUserAuth_Click(object sender, EventArgs e)
+        {
+            AdvanceProperties.ModuleId = Const.DEFAULT_MODULE_12;
+            using (P0122 frm = new P0122())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         /// <summary>送料計算パターンメニュー：配送タイプと送料・販売条件（S0305）</summary>
         private void mnuCarriage_Click(object sender, EventArgs e)
         {
