@@ -246,5 +246,27 @@ namespace ais1.Tests
             Assert.Equal(4L, TestDb.Scalar("SELECT COUNT(*) FROM DT_PAGE"));
             Close(m);
         }
+
+        [Fact]
+        public void Each_screen_opens_from_the_main_window()
+        {
+            TestDb.Fresh();
+            P0008Logic logic = new P0008Logic();
+            DefaultConfigData data = logic.GetConfigData("テスト店");
+            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
+            Assert.True(logic.CreateConfigData(data));
+            M0001 m = new M0001(false);
+            m.Show();
+            Ui.Field<DataGridView>(m, "dgvItem").CurrentCell = Ui.Field<DataGridView>(m, "dgvItem").Rows[0].Cells[0];
+
+            var opened = new System.Collections.Generic.List<string>();
+            foreach (string handler in new[] { "mnuNewSite_Click", "mnuSendSite_Click", "mnuAddItem_Click", "btnModifyItem_Click", "mnuImportItem_Click",
+                                               "mnuUserAuth_Click", "mnuCarriage_Click" })
+            {
+                Assert.Empty(Ui.Run(() => Ui.Call(m, handler, null, EventArgs.Empty), f => { opened.Add(f.GetType().Name); f.Close(); }));
+            }
+            Assert.Equal(new[] { "P0008", "P0902", "P0311", "P0311", "S0302", "P0122", "S0305" }, opened);
+            Close(m);
+        }
     }
 }
