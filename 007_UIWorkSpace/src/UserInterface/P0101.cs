@@ -66,7 +66,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="e">イベントのデータ</param>
         private void P0101_Load(object sender, EventArgs e)
         {
-          
+            this.PatternId = AdvanceProperties.PatternId;
             if (string.IsNullOrEmpty(AdvanceProperties.PatternId))
             {
                 _selectedPanel = pnlLayout01;
