@@ -258,14 +258,16 @@ namespace ais1.Tests
             M0001 m = new M0001(false);
             m.Show();
             Ui.Field<DataGridView>(m, "dgvItem").CurrentCell = Ui.Field<DataGridView>(m, "dgvItem").Rows[0].Cells[0];
+            TreeView tv = Ui.Field<TreeView>(m, "tvSiteMap");
+            tv.SelectedNode = tv.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "商品一覧");
 
             var opened = new System.Collections.Generic.List<string>();
             foreach (string handler in new[] { "mnuNewSite_Click", "mnuSendSite_Click", "mnuAddItem_Click", "btnModifyItem_Click", "mnuImportItem_Click",
-                                               "mnuUserAuth_Click", "mnuCarriage_Click" })
+                                               "mnuUserAuth_Click", "mnuCarriage_Click", "mnuLayout_Click", "mnuItemSaleView_Click" })
             {
                 Assert.Empty(Ui.Run(() => Ui.Call(m, handler, null, EventArgs.Empty), f => { opened.Add(f.GetType().Name); f.Close(); }));
             }
-            Assert.Equal(new[] { "P0008", "P0902", "P0311", "P0311", "S0302", "P0122", "S0305" }, opened);
+            Assert.Equal(new[] { "P0008", "P0902", "P0311", "P0311", "S0302", "P0122", "S0305", "P0101", "P0205" }, opened);
             Close(m);
         }
     }

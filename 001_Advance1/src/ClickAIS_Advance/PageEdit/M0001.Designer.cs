@@ -42,6 +42,8 @@ namespace SHARP.Advance.Win.UserInterface
             this.mnuSite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarriage = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUserAuth = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLayout = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuItemSaleView = new System.Windows.Forms.ToolStripMenuItem();
             this.cmbSite = new System.Windows.Forms.ComboBox();
             this.tvSiteMap = new System.Windows.Forms.TreeView();
             this.cmbPageKind = new System.Windows.Forms.ComboBox();
@@ -159,10 +161,24 @@ namespace SHARP.Advance.Win.UserInterface
             // mnuSite
             // 
             this.mnuSite.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuLayout,
+            this.mnuItemSaleView,
             this.mnuUserAuth,
             this.mnuCarriage});
             this.mnuSite.Name = "mnuSite";
             this.mnuSite.Text = "サイト設定(&S)";
+            // 
+            // mnuLayout
+            // 
+            this.mnuLayout.Name = "mnuLayout";
+            this.mnuLayout.Text = "レイアウト選択(&L)...";
+            this.mnuLayout.Click += new System.EventHandler(this.mnuLayout_Click);
+            // 
+            // mnuItemSaleView
+            // 
+            this.mnuItemSaleView.Name = "mnuItemSaleView";
+            this.mnuItemSaleView.Text = "商品販売用表示項目設定(&I)...";
+            this.mnuItemSaleView.Click += new System.EventHandler(this.mnuItemSaleView_Click);
             // 
             // mnuUserAuth
             // 
@@ -517,6 +533,8 @@ namespace SHARP.Advance.Win.UserInterface
         private System.Windows.Forms.ToolStripMenuItem mnuSite;
         private System.Windows.Forms.ToolStripMenuItem mnuCarriage;
         private System.Windows.Forms.ToolStripMenuItem mnuUserAuth;
+        private System.Windows.Forms.ToolStripMenuItem mnuLayout;
+        private System.Windows.Forms.ToolStripMenuItem mnuItemSaleView;
         private System.Windows.Forms.ComboBox cmbSite;
         private System.Windows.Forms.TreeView tvSiteMap;
         private System.Windows.Forms.ComboBox cmbPageKind;

@@ -240,6 +240,35 @@ namespace SHARP.Advance.Win.UserInterface
             LoadItems();
         }
 
+        /// <summary>レイアウト選択メニュー（P0101）</summary>
+        private void mnuLayout_Click(object sender, EventArgs e)
+        {
+            using (P0101 frm = new P0101())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
+        /// <summary>商品販売用表示項目設定メニュー：サイトマップで選んだ商品一覧ページの表示項目（P0205）</summary>
+        private void mnuItemSaleView_Click(object sender, EventArgs e)
+        {
+            DataRow page = SelectedPage("商品一覧ページ");
+            if (page == null)
+            {
+                return;
+            }
+            if (Convert.ToInt32(page["PAGE_KIND"]) != (int)PageKind.ITEM_SALE)
+            {
+                new AdvanceMessageBox().Show(MESSAGE_ID_W003, "商品一覧ページ", Environment.NewLine + "・商品一覧のページを選択してください。");
+                return;
+            }
+            AdvanceProperties.PageId = Convert.ToString(page["PAGE_ID"]);
+            using (P0205 frm = new P0205())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         /// <summary>ユーザー認証メニュー：ログインが必要なページ、ログインユーザー、ユーザー認証モジュール（P0122）</summary>
         private void mnuUserAuth_Click(object sender, EventArgs e)
         {
