@@ -251,10 +251,7 @@ namespace ais1.Tests
         public void Each_screen_opens_from_the_main_window()
         {
             TestDb.Fresh();
-            P0008Logic logic = new P0008Logic();
-            DefaultConfigData data = logic.GetConfigData("テスト店");
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            Assert.True(logic.CreateConfigData(data));
+            TestDb.NewSite();
             M0001 m = new M0001(false);
             m.Show();
             Ui.Field<DataGridView>(m, "dgvItem").CurrentCell = Ui.Field<DataGridView>(m, "dgvItem").Rows[0].Cells[0];

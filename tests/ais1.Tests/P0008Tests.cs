@@ -133,10 +133,7 @@ namespace ais1.Tests
         {
             TestDb.Fresh();
             // 1つ目は P0008 と同じ呼び方でロジックから作る
-            P0008Logic logic = new P0008Logic();
-            DefaultConfigData data = logic.GetConfigData("テスト店");
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            Assert.True(logic.CreateConfigData(data));
+            TestDb.NewSite();
             List<string> rows = SiteRows(1);
 
             M0001 main = OpenMain();

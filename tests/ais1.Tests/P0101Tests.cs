@@ -16,11 +16,7 @@ namespace ais1.Tests
         internal static void NewSite()
         {
             TestDb.Fresh();
-            P0008Logic logic = new P0008Logic();
-            DefaultConfigData data = logic.GetConfigData("テスト店");
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            logic.CreateConfigData(data);
-            AdvanceProperties.SiteId = data.SiteId.ToString();
+            TestDb.NewSite();
             TestDb.Exec("UPDATE DT_UNITING_JOB_SCHEDULE SET EXEC_FLG = 0");
         }
 

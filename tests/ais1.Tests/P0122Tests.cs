@@ -17,11 +17,7 @@ namespace ais1.Tests
         private static void Site()
         {
             TestDb.Fresh();
-            P0008Logic logic = new P0008Logic();
-            DefaultConfigData data = logic.GetConfigData("テスト店");
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            logic.CreateConfigData(data);
-            AdvanceProperties.SiteId = data.SiteId.ToString();
+            TestDb.NewSite();
             AdvanceProperties.ModuleId = Const.DEFAULT_MODULE_12;
         }
 

@@ -20,11 +20,7 @@ namespace ais1.Tests
         private static void Site()
         {
             TestDb.Fresh();
-            var logic = new P0008Logic();
-            var data = logic.GetConfigData("テスト店");
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            logic.CreateConfigData(data);
-            AdvanceProperties.SiteId = data.SiteId.ToString();
+            TestDb.NewSite();
             TestDb.Exec("UPDATE DT_UNITING_JOB_SCHEDULE SET EXEC_FLG = 0");
         }
 

@@ -28,11 +28,7 @@ namespace ais1.Tests
         private static void Site(string method = "D")
         {
             TestDb.Fresh();
-            P0008Logic logic = new P0008Logic();
-            DefaultConfigData data = logic.GetConfigData("テスト店");
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            logic.CreateConfigData(data);
-            AdvanceProperties.SiteId = data.SiteId.ToString();
+            TestDb.NewSite();
             TestDb.Exec("UPDATE DT_TAX SET TAX = 'O', TAX_RATE = 8, FRACTION_COMPU_METHOD = '" + method + "'");
             TestDb.Exec("UPDATE DT_UNITING_JOB_SCHEDULE SET EXEC_FLG = 0");
         }

@@ -17,15 +17,6 @@ namespace ais1.Tests
     /// </summary>
     public class S0305Tests
     {
-        private static void NewSite(string name)
-        {
-            P0008Logic logic = new P0008Logic();
-            DefaultConfigData data = logic.GetConfigData(name);
-            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
-            logic.CreateConfigData(data);
-            AdvanceProperties.SiteId = data.SiteId.ToString();
-        }
-
         private static S0305 Open()
         {
             S0305 form = new S0305();
@@ -64,7 +55,7 @@ namespace ais1.Tests
         public void Add_two_delivery_types_save_new_ids_and_reopen_shows_them()
         {
             TestDb.Fresh();
-            NewSite("テスト店");
+            TestDb.NewSite("テスト店");
             using (S0305 form = Open())
             {
                 UltraGrid grid = Grid(form);
@@ -104,7 +95,7 @@ namespace ais1.Tests
         public void Fee_method_free_shipping_threshold_and_sales_terms_are_saved_and_shown_again()
         {
             TestDb.Fresh();
-            NewSite("テスト店");
+            TestDb.NewSite("テスト店");
             using (S0305 form = Open())
             {
                 Assert.True(Ui.Field<RadioButton>(form, "rdoCompuMethodHighest").Checked);
@@ -142,7 +133,7 @@ namespace ais1.Tests
         public void Deleting_a_type_an_item_uses_is_refused_an_unused_one_is_removed()
         {
             TestDb.Fresh();
-            NewSite("テスト店");
+            TestDb.NewSite("テスト店");
             TestDb.Exec("UPDATE DT_ITEM SET DELI_TYPE_ID = 1 WHERE SITE_ID = 1");
             using (S0305 form = Open())
             {
@@ -160,8 +151,8 @@ namespace ais1.Tests
         public void New_ids_follow_the_sites_own_types_not_another_sites()
         {
             TestDb.Fresh();
-            NewSite("一号店");
-            NewSite("二号店");
+            TestDb.NewSite("一号店");
+            TestDb.NewSite("二号店");
             TestDb.Exec("INSERT INTO DT_CARRIAGE_TYPE (SITE_ID, DELI_TYPE_ID, DELI_TYPE_NAME, CARRIAGE_TYPE) VALUES (2, 3, '宅配便', 'U')");
             AdvanceProperties.SiteId = "1";
             using (S0305 form = Open())

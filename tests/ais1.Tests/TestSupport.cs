@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using SHARP.Advance.Win.Common;
+using SHARP.Advance.Win.UserInterface;
 using Xunit;
 
 // 全テストで1つのais1.mdbと静的なAdvancePropertiesを使うため、並列に走らせない
@@ -48,6 +49,16 @@ namespace ais1.Tests
             Process p = Process.Start(new ProcessStartInfo("sqlite3", "ais1.mdb \".read ais1.sql\"") { WorkingDirectory = Dir, UseShellExecute = false });
             p.WaitForExit();
             Assert.Equal(0, p.ExitCode);
+        }
+
+        /// <summary>P0008 と同じ呼び方でテンプレート1のサイトを作り、今のサイトにする</summary>
+        public static void NewSite(string name = "テスト店")
+        {
+            P0008Logic logic = new P0008Logic();
+            DefaultConfigData data = logic.GetConfigData(name);
+            data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
+            Assert.True(logic.CreateConfigData(data));
+            AdvanceProperties.SiteId = data.SiteId.ToString();
         }
 
         public static DataTable Query(string sql)
