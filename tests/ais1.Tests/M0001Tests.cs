@@ -112,12 +112,32 @@ namespace ais1.Tests
             Assert.Equal("コピー ～ ページ3|010000000", TestDb.Scalar("SELECT PAGE_NAME || '|' || TREE_ADDR FROM DT_PAGE WHERE PAGE_ID = 12"));
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM DT_PARTS WHERE PAGE_ID = 12"));
 
-            // 会社概要を削除すると、後ろの大項目のツリーアドレスが詰まる
-            tv.SelectedNode = tv.Nodes[0].Nodes[0];
+            // お問い合わせを削除すると、後ろの大項目のツリーアドレスが詰まる
+            tv.SelectedNode = tv.Nodes[0].Nodes[1];
             Assert.Empty(Click(m, "btnDeletePage_Click"));
-            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM DT_PAGE WHERE PAGE_ID = 2"));
-            Assert.Equal("001000000", TestDb.Scalar("SELECT TREE_ADDR FROM DT_PAGE WHERE PAGE_ID = 4"));
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM DT_PAGE WHERE PAGE_ID = 4"));
+            Assert.Equal("002000000", TestDb.Scalar("SELECT TREE_ADDR FROM DT_PAGE WHERE PAGE_ID = 5"));
             Assert.Equal("009000000", TestDb.Scalar("SELECT TREE_ADDR FROM DT_PAGE WHERE PAGE_ID = 12"));
+            Close(m);
+        }
+
+        [Fact]
+        public void Adding_or_copying_twice_without_clicking_the_tree_gives_each_page_its_own_address()
+        {
+            M0001 m = OpenSite();
+            TreeView tv = Ui.Field<TreeView>(m, "tvSiteMap");
+            tv.SelectedNode = tv.Nodes[0];
+            foreach (string name in new[] { "連続A", "連続B" })
+            {
+                Ui.Field<TextBox>(m, "txtPageName").Text = name;
+                Assert.Empty(Click(m, "btnAddPage_Click"));
+            }
+            Assert.Equal("トップ", tv.SelectedNode.Text);
+            tv.SelectedNode = tv.Nodes[0].Nodes[1];
+            Assert.Empty(Click(m, "btnCopyPage_Click"));
+            Assert.Empty(Click(m, "btnCopyPage_Click"));
+            Assert.Equal("連続A|003000000,連続B|004000000,コピー ～ お問い合わせ|005000000,コピー ～ お問い合わせ|006000000",
+                         TestDb.Scalar("SELECT group_concat(PAGE_NAME || '|' || TREE_ADDR) FROM (SELECT * FROM DT_PAGE WHERE PAGE_ID >= 5 ORDER BY PAGE_ID)"));
             Close(m);
         }
 
@@ -175,6 +195,8 @@ namespace ais1.Tests
             File.WriteAllText(Path.Combine(img, "bad name.png"), "x");
             File.WriteAllText(Path.Combine(doc, "readme.txt"), "x");
             File.WriteAllText(Path.Combine(doc, "price.pdf"), "x");
+            File.WriteAllText(Path.Combine(doc, "REPORT.PDF"), "x");
+            File.WriteAllText(Path.Combine(doc, "PHOTO.JPG"), "x");
             File.WriteAllText(Path.Combine(doc, "tool.exe"), "x");
             TestDb.Exec("INSERT INTO DT_SERVER (SITE_ID, SITE_NAME, FOLDER_NAME) VALUES (1, 'テスト店', '" + Folder + "')");
             M0001 m = new M0001(false);
@@ -185,7 +207,7 @@ namespace ais1.Tests
             Func<ListView, string> order = l => string.Join(",", l.Items.Cast<ListViewItem>().Select(i => i.Text));
             // 既定の画像（spacer.gif）はサイトを開いたときに置かれる
             Assert.Equal(new[] { "a.jpg", "b.png", "c.gif", "spacer.gif" }, lv.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(s => s));
-            Assert.Equal(new[] { "price.pdf", "readme.txt" }, Ui.Field<ListView>(m, "lvDoc").Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(s => s));
+            Assert.Equal(new[] { "PHOTO.JPG", "price.pdf", "readme.txt", "REPORT.PDF" }, Ui.Field<ListView>(m, "lvDoc").Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(s => s));
 
             Ui.Call(m, "lvFile_ColumnClick", lv, new ColumnClickEventArgs(1));
             Assert.Equal("spacer.gif,b.png,a.jpg,c.gif", order(lv));
@@ -243,6 +265,9 @@ namespace ais1.Tests
 
             tv.SelectedNode = null;
             Assert.Equal(Ui.Msg("W003", "削除するページ", Environment.NewLine + "・選択してください。"), Assert.Single(Click(m, "btnDeletePage_Click")).Text);
+            // 下の階層にページ（地図）がある会社概要は削除しない
+            tv.SelectedNode = tv.Nodes[0].Nodes[0];
+            Assert.Equal(Ui.Msg("W003", "削除するページ", Environment.NewLine + "・下の階層にページがあるページは削除できません。"), Assert.Single(Click(m, "btnDeletePage_Click")).Text);
             Assert.Equal(4L, TestDb.Scalar("SELECT COUNT(*) FROM DT_PAGE"));
             Close(m);
         }

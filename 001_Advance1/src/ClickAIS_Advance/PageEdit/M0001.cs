@@ -361,6 +361,11 @@ namespace SHARP.Advance.Win.UserInterface
             {
                 return;
             }
+            if (tvSiteMap.SelectedNode.Nodes.Count > 0)
+            {
+                new AdvanceMessageBox().Show(MESSAGE_ID_W003, "削除するページ", Environment.NewLine + "・下の階層にページがあるページは削除できません。");
+                return;
+            }
             Execute(dac =>
             {
                 M0001Logic.DeletePage(Convert.ToString(page["PAGE_ID"]), dac);
@@ -494,6 +499,9 @@ namespace SHARP.Advance.Win.UserInterface
         private void LoadSiteMap()
         {
             _loadingSiteMap = true;
+            // 読み直した後も同じページを選択しておく（次の追加・コピーのツリーアドレスを今の行から求めるため）
+            object selectedPageId = tvSiteMap.SelectedNode != null && tvSiteMap.SelectedNode.Tag != null ? ((DataRow)tvSiteMap.SelectedNode.Tag)["PAGE_ID"] : null;
+            TreeNode selected = null;
             tvSiteMap.BeginUpdate();
             tvSiteMap.Nodes.Clear();
             TreeNode[] parents = new TreeNode[4];
@@ -516,9 +524,14 @@ namespace SHARP.Advance.Win.UserInterface
                 node.Text = Convert.ToString(row["PAGE_NAME"]);
                 node.Tag = row;
                 node.Checked = AdvanceUtil.ConvBoolean(row["OPENING_FLG"], false);
+                if (row["PAGE_ID"].Equals(selectedPageId))
+                {
+                    selected = node;
+                }
             }
             tvSiteMap.ExpandAll();
             tvSiteMap.EndUpdate();
+            tvSiteMap.SelectedNode = selected;
             _loadingSiteMap = false;
         }
 

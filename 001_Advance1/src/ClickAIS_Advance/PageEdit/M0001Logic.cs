@@ -588,7 +588,8 @@ namespace SHARP.Advance.Win.UserInterface
 
         public static ArrayList GetFileList(ArrayList list, string imageDir, string extention)
         {
-            var files = Directory.GetFiles(imageDir, "*." + extention, SearchOption.TopDirectoryOnly);
+            // Windowsと同じく拡張子の大文字・小文字を区別しない
+            var files = Array.FindAll(Directory.GetFiles(imageDir, "*", SearchOption.TopDirectoryOnly), f => f.EndsWith("." + extention, StringComparison.OrdinalIgnoreCase));
             foreach (var file in files)
             {
                 if (list.IndexOf(file) == -1 && AdvanceUtil.IsValidFileName(new FileInfo(file).Name))
