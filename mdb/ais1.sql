@@ -64,7 +64,7 @@ CREATE TABLE DT_SERVER (
     PRIMARY KEY (SITE_ID)
 );
 
--- Used by: 001, 003 (007 sets AdvanceProperties.PatternId = LAYOUT_PATTERN_ID in memory only, P0101.cs:180)
+-- Used by: 001, 003, 007 (P0101's OK writes LAYOUT_PATTERN_ID, P0102DataAccess.UpdateLayoutPatternId)
 -- Order = parameters DefaultCreateTableDataAccess.cs:191-207.
 CREATE TABLE DT_LAYOUT (
     SITE_ID                  INTEGER,

@@ -57,6 +57,33 @@ namespace ais1.Tests
         }
 
         [Fact]
+        public void FromMain_Pattern3_OK_IsStoredForTheSite_AndReadWhenTheSiteIsOpenedAgain()
+        {
+            TestDb.Fresh();
+            TestDb.NewSite();
+            TestDb.NewSite("別の店");
+            M0001 m = new M0001(false);
+            m.Show();
+            Ui.Run(() => Ui.Call(m, "mnuLayout_Click", null, EventArgs.Empty), f =>
+            {
+                Ui.Call(f, "Layout_Click", Ui.Field(f, "pcbLayout03"), EventArgs.Empty);
+                Ui.Field<Button>(f, "btnOK").PerformClick();
+            });
+            Assert.Equal(3L, TestDb.Scalar("SELECT LAYOUT_PATTERN_ID FROM DT_LAYOUT WHERE SITE_ID = 1"));
+            Assert.Equal(8L, TestDb.Scalar("SELECT LAYOUT_PATTERN_ID FROM DT_LAYOUT WHERE SITE_ID = 2"));
+
+            // 別のサイトを開いてから戻すと、M0001 が DT_LAYOUT から読み直す
+            ComboBox site = Ui.Field<ComboBox>(m, "cmbSite");
+            site.SelectedIndex = 1;
+            site.SelectedIndex = 0;
+            Assert.Equal("3", AdvanceProperties.PatternId);
+            Color selected = Color.Empty;
+            Ui.Run(() => Ui.Call(m, "mnuLayout_Click", null, EventArgs.Empty), f => { selected = Ui.Field<Panel>(f, "pnlLayout03").BackColor; f.Close(); });
+            Assert.Equal(Color.Red, selected);
+            Ui.Run(() => m.Close());
+        }
+
+        [Fact]
         public void AreaDialog_OK_SavesMenuPositions_RerunsInitMenu_MarksLayoutJobs()
         {
             NewSite();

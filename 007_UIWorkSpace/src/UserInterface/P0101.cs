@@ -181,6 +181,7 @@ namespace SHARP.Advance.Win.UserInterface
                 AdvanceDataAcccessUtil util = new AdvanceDataAcccessUtil();
                 util.BeginTrans();
                 this._plogic.InitMenu(int.Parse(AdvanceProperties.SiteId), util);
+                new P0102DataAccess().UpdateLayoutPatternId(util, int.Parse(AdvanceProperties.SiteId), this.PatternId);
                 JobSchedule schedule = new JobSchedule();
                 schedule.Schedule("P0101", util);
               this.Close();
@@ -247,6 +248,8 @@ namespace SHARP.Advance.Win.UserInterface
                     AdvanceDataAcccessUtil util = new AdvanceDataAcccessUtil();
                     util.BeginTrans();
                     this._plogic.InitMenu(int.Parse(AdvanceProperties.SiteId), util);
+                    new P0102DataAccess().UpdateLayoutPatternId(util, int.Parse(AdvanceProperties.SiteId), this.PatternId);
+                    AdvanceProperties.PatternId = this.PatternId;
                     JobSchedule schedule = new JobSchedule();
                     schedule.Schedule("P0101", util);
                     }
@@ -300,6 +303,7 @@ namespace SHARP.Advance.Win.UserInterface
                 AdvanceDataAcccessUtil util = new AdvanceDataAcccessUtil();
                 util.BeginTrans();
                 this._plogic.InitMenu(int.Parse(AdvanceProperties.SiteId), util);
+                new P0102DataAccess().UpdateLayoutPatternId(util, int.Parse(AdvanceProperties.SiteId), this.PatternId);
                 JobSchedule schedule = new JobSchedule();
                 schedule.Schedule("P0101", util);
                 this.Close();

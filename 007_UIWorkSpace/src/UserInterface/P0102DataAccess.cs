@@ -49,5 +49,23 @@ namespace SHARP.Advance.Win.UserInterface
 			comUpdate.Parameters.Add(new OleDbParameter("SITE_ID", (object)siteId));
 			dac.Update(comUpdate);
 		}
+
+		/// <summary>
+		/// レイアウトパターンIDを更新します。
+		/// </summary>
+		/// <param name="dac">データアクセスクラス</param>
+		/// <param name="siteId">サイトID</param>
+		/// <param name="patternId">レイアウトパターンID</param>
+		public void UpdateLayoutPatternId(AdvanceDataAcccessUtil dac, int siteId, string patternId)
+		{
+			string sql = string.Empty;
+			sql += "update DT_LAYOUT set ";
+			sql += " LAYOUT_PATTERN_ID = ? ";
+			sql += " where SITE_ID = ?";
+			OleDbCommand comUpdate = new OleDbCommand(sql);
+			comUpdate.Parameters.Add(new OleDbParameter("LAYOUT_PATTERN_ID", patternId));
+			comUpdate.Parameters.Add(new OleDbParameter("SITE_ID", (object)siteId));
+			dac.Update(comUpdate);
+		}
 	}
 }
