@@ -40,6 +40,8 @@ namespace SHARP.Advance.Win.UserInterface
         public P0902()
         {
             InitializeComponent();
+            // CancelButton にすると DialogResult.Cancel になり送信後に閉じるので戻す（閉じるのは btnCancel_Click）
+            this.btnCancel.DialogResult = DialogResult.None;
 
             _log = new Logging(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
         }
@@ -150,8 +152,15 @@ namespace SHARP.Advance.Win.UserInterface
                 ftp.AddDirPermission(".*", DIR_PERMISSION);
                 ftp.AddFilePermission(".*", FILE_PERMISSION);
 
-                // ディレクトリ作成
-                if (!ftp.DoMkdir(root + "/") || !ftp.DoMkdirAll(dir))
+                // ディレクトリ作成（DoMkdir は既にあるディレクトリへ移るので、1つごとに接続し直し、ログインしたフォルダから作る）
+                bool made = ftp.DoMkdir(root + "/");
+                foreach (P0902Data data in dir)
+                {
+                    ftp.DoClose();
+                    made = made && ftp.DoMkdir(data.ServerFullPath);
+                }
+                ftp.DoClose();
+                if (!made)
                 {
                     AddLog("ディレクトリの作成に失敗しました。");
                     return false;
