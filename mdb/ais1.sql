@@ -1,4 +1,5 @@
 -- ais1.mdb の定義（Jet の代わりに SQLite）。型名は Access の名前で書く。
+-- MEMO は LONGTEXT と書く（Jet の DDL では MEMO。SQLite では TEXT の型親和性になり、数字に見える文字も打ったまま残る）。
 -- ビルドが出力フォルダの mdb/ais1.mdb をこのファイルから sqlite3 で作る。
 -- 表は、それを使う部分がビルドに入るときに足す。
 
@@ -98,7 +99,7 @@ CREATE TABLE DT_LAYOUT_WMENU (
     PAGE_LINK_AHEAD3         INTEGER,
     PAGE_LINK_AHEAD4         INTEGER,
     PAGE_LINK_AHEAD5         INTEGER,
-    FREE_SET_CONTENT         MEMO,
+    FREE_SET_CONTENT         LONGTEXT,
     PRIMARY KEY (SITE_ID)
 );
 
@@ -155,9 +156,9 @@ CREATE TABLE DT_PAGE_INQUIRY (
     INQUIRY_CANCEL           TEXT(255),
     RECIEVE_MAIL             TEXT(255),
     MAIL_SUBJECT             TEXT(255),
-    MAIL_HEADER              MEMO,
-    MAIL_FOOTER              MEMO,
-    COMMENT1                 MEMO,
+    MAIL_HEADER              LONGTEXT,
+    MAIL_FOOTER              LONGTEXT,
+    COMMENT1                 LONGTEXT,
     PRIMARY KEY (SITE_ID, PAGE_ID)
 );
 
@@ -198,8 +199,8 @@ CREATE TABLE DT_PAGE_ITEM_SALE_VIEW (
     PAGE_VIEW                YESNO,
     IMG_VIEW                 YESNO,
     HEADER_IMG               TEXT(255),
-    HEADER_COMMENT           MEMO,
-    FOOTER_COMMENT           MEMO,
+    HEADER_COMMENT           LONGTEXT,
+    FOOTER_COMMENT           LONGTEXT,
     NAME_OF_ARTICLES         YESNO,
     PRICE_TAX                YESNO,
     SIMPLE_EXPLANATION       YESNO,
@@ -232,9 +233,9 @@ CREATE TABLE DT_PAGE_ITEM_INQUIRY (
     PAGE_TURNING_LAST        TEXT(255),
     RECIEVE_MAIL             TEXT(255),
     MAIL_SUBJECT             TEXT(255),
-    MAIL_HEADER              MEMO,
-    MAIL_FOOTER              MEMO,
-    COMMENT1                 MEMO,
+    MAIL_HEADER              LONGTEXT,
+    MAIL_FOOTER              LONGTEXT,
+    COMMENT1                 LONGTEXT,
     PRIMARY KEY (SITE_ID, PAGE_ID)
 );
 
@@ -247,8 +248,8 @@ CREATE TABLE DT_PAGE_ITEM_INQUIRY_VIEW (
     PAGE_VIEW                YESNO,
     IMG_VIEW                 YESNO,
     HEADER_IMG               TEXT(255),
-    HEADER_COMMENT           MEMO,
-    FOOTER_COMMENT           MEMO,
+    HEADER_COMMENT           LONGTEXT,
+    FOOTER_COMMENT           LONGTEXT,
     NAME_OF_ARTICLES         YESNO,
     PRICE_TAX                YESNO,
     SIMPLE_EXPLANATION       YESNO,
@@ -276,7 +277,7 @@ CREATE TABLE DT_PARTS (
     PARTS_NAME               TEXT(255),
     PARTS_STOCK_DISP         INTEGER,
     MAIN_ARTICLE_DISP        INTEGER,
-    PART_DOC                 MEMO
+    PART_DOC                 LONGTEXT
 );
 
 -- Used by: 001, 003
@@ -293,7 +294,7 @@ CREATE TABLE DT_PARTS_INQUIRY (
     INPUT_TYPE               TEXT(1),
     NUM_CHAR                 INTEGER,
     NUMBER_LINES             INTEGER,
-    CHOICES                  MEMO,
+    CHOICES                  LONGTEXT,
     INDISPENSABLE_FLG        YESNO,
     OPENING_FLG              YESNO
 );
@@ -338,7 +339,7 @@ CREATE TABLE DT_MODULE (
 CREATE TABLE DT_MODULE_FREE (
     SITE_ID                  INTEGER,
     MODULE_ID                INTEGER,
-    HTML                     MEMO,
+    HTML                     LONGTEXT,
     PRIMARY KEY (SITE_ID, MODULE_ID)
 );
 
@@ -358,7 +359,7 @@ CREATE TABLE DT_MODULE_PICKUP_ITEM (
 CREATE TABLE DT_CART (
     SITE_ID                  INTEGER,
     REPORTS_DISP             YESNO,
-    REPORT_COMMENT           MEMO,
+    REPORT_COMMENT           LONGTEXT,
     DISP_ADDR_SEPARATELY     YESNO,
     ADDR_COMM_SEPARATELY     TEXT(255),
     DELI_ETC_DISP            YESNO,
@@ -375,7 +376,7 @@ CREATE TABLE DT_CART (
     ORDER_BTN                TEXT(255),
     ORDER_CONFIRM            TEXT(255),
     ORDER_CANCEL             TEXT(255),
-    TRANS_COMMENT            MEMO,
+    TRANS_COMMENT            LONGTEXT,
     PRIMARY KEY (SITE_ID)
 );
 
@@ -387,7 +388,7 @@ CREATE TABLE DT_CART_SETTLE_AGENT (
     SETTLE_AGENCY_NAME       TEXT(255),
     DISP                     YESNO,
     ORDER_DISP               INTEGER,
-    EXPLANATION              MEMO,
+    EXPLANATION              LONGTEXT,
     VISA_DISP                YESNO,
     MASTER_DISP              YESNO,
     JCB_DISP                 YESNO,
@@ -429,8 +430,8 @@ CREATE TABLE DT_CART_ORDER (
 CREATE TABLE DT_ORDER_MAIL (
     SITE_ID                  INTEGER,
     MAIL_SUBJECT             TEXT(255),
-    MAIL_HEADER              MEMO,
-    MAIL_FOOTER              MEMO,
+    MAIL_HEADER              LONGTEXT,
+    MAIL_FOOTER              LONGTEXT,
     PRIMARY KEY (SITE_ID)
 );
 
@@ -469,7 +470,7 @@ CREATE TABLE DT_MODE_SELECT (
 -- (TableOperationDataAccessBase.cs:378).
 CREATE TABLE DT_STYLE_SHEET (
     SITE_ID                  INTEGER,
-    STYLE_SHEET              MEMO,
+    STYLE_SHEET              LONGTEXT,
     PRIMARY KEY (SITE_ID)
 );
 
@@ -483,23 +484,23 @@ CREATE TABLE DT_CARRIAGE (
     FREE_SHIPPING_SET        INTEGER,
     DISTRIBUTOR              TEXT(255),
     PERSON_CHARGE            TEXT(255),
-    ADDR                     MEMO,
-    CONTACT                  MEMO,
-    OTH_SALES_SUB            MEMO,
+    ADDR                     LONGTEXT,
+    CONTACT                  LONGTEXT,
+    OTH_SALES_SUB            LONGTEXT,
     APPLI_METHOD             TEXT(255),
     SALES_PRICE              TEXT(255),
-    MANNER_PAYMENT           MEMO,
-    DELIVERY_TIME            MEMO,
-    APPLI_EXP_DATE           MEMO,
-    LIMIT_QUANTITY           MEMO,
-    OTH_SALES_TERMS          MEMO,
-    RTN_GOODS_EXCHANGE       MEMO,
-    INCIDENTAL_EXPENSES      MEMO,
-    DOC_REQUEST              MEMO,
-    TREATMENT_TAX            MEMO,
-    CMD_GUARANTEE            MEMO,
-    INQUIRY_WINDOW           MEMO,
-    OTH_OTHERS               MEMO,
+    MANNER_PAYMENT           LONGTEXT,
+    DELIVERY_TIME            LONGTEXT,
+    APPLI_EXP_DATE           LONGTEXT,
+    LIMIT_QUANTITY           LONGTEXT,
+    OTH_SALES_TERMS          LONGTEXT,
+    RTN_GOODS_EXCHANGE       LONGTEXT,
+    INCIDENTAL_EXPENSES      LONGTEXT,
+    DOC_REQUEST              LONGTEXT,
+    TREATMENT_TAX            LONGTEXT,
+    CMD_GUARANTEE            LONGTEXT,
+    INQUIRY_WINDOW           LONGTEXT,
+    OTH_OTHERS               LONGTEXT,
     PRIMARY KEY (SITE_ID)
 );
 
@@ -559,7 +560,7 @@ CREATE TABLE DT_CARRIAGE_TYPE (
     CARRIAGE_KUMAMOTO        CURRENCY,
     CARRIAGE_KAGOSHIMA       CURRENCY,
     CARRIAGE_OKINAWA         CURRENCY,
-    EXPLANATION              MEMO,
+    EXPLANATION              LONGTEXT,
     PRIMARY KEY (SITE_ID, DELI_TYPE_ID)
 );
 
@@ -684,7 +685,7 @@ CREATE TABLE DT_MODULE_PROFILE (
     BKCOLOR                  TEXT(7),
     IMAGE_SETTING            TEXT(255),
     PAGE_ID                  INTEGER,
-    VIEW_COMMENT             MEMO,
+    VIEW_COMMENT             LONGTEXT,
     PRIMARY KEY (SITE_ID, MODULE_ID)
 );
 
@@ -743,7 +744,7 @@ CREATE TABLE DT_ITEM (
     NAME_ARTICLES            TEXT(128),
     NAME_KANA                TEXT(128),
     CMD_FINDING              TEXT(255),
-    EXPLANATION              MEMO,
+    EXPLANATION              LONGTEXT,
     CMD_KEYWORD              TEXT(255),
     PRICE                    CURRENCY,
     INCLUDING_TAX_PRICE      CURRENCY,
@@ -786,14 +787,14 @@ CREATE TABLE DT_ITEM (
     SALES_TERM               DATETIME,
     PUBLISHING_BEGINNING     DATETIME,
     PUBLISHING_END           DATETIME,
-    ARBITRARY_ITEM1          MEMO,
-    ARBITRARY_ITEM2          MEMO,
-    ARBITRARY_ITEM3          MEMO,
-    ARBITRARY_ITEM4          MEMO,
-    ARBITRARY_ITEM5          MEMO,
-    ARBITRARY_ITEM6          MEMO,
-    ARBITRARY_ITEM7          MEMO,
-    ARBITRARY_ITEM8          MEMO,
+    ARBITRARY_ITEM1          LONGTEXT,
+    ARBITRARY_ITEM2          LONGTEXT,
+    ARBITRARY_ITEM3          LONGTEXT,
+    ARBITRARY_ITEM4          LONGTEXT,
+    ARBITRARY_ITEM5          LONGTEXT,
+    ARBITRARY_ITEM6          LONGTEXT,
+    ARBITRARY_ITEM7          LONGTEXT,
+    ARBITRARY_ITEM8          LONGTEXT,
     CMD_IMAGE_URI_MAIN       TEXT(128),
     CMD_IMAGE_SIZE_MAIN      INTEGER,
     CMD_IMAGE_UNIT_MAIN      TEXT(1),
@@ -877,7 +878,7 @@ CREATE TABLE DT_ITEM_BACKUP (
     NAME_ARTICLES            TEXT(128),
     NAME_KANA                TEXT(128),
     CMD_FINDING              TEXT(255),
-    EXPLANATION              MEMO,
+    EXPLANATION              LONGTEXT,
     CMD_KEYWORD              TEXT(255),
     PRICE                    CURRENCY,
     INCLUDING_TAX_PRICE      CURRENCY,
@@ -920,14 +921,14 @@ CREATE TABLE DT_ITEM_BACKUP (
     SALES_TERM               DATETIME,
     PUBLISHING_BEGINNING     DATETIME,
     PUBLISHING_END           DATETIME,
-    ARBITRARY_ITEM1          MEMO,
-    ARBITRARY_ITEM2          MEMO,
-    ARBITRARY_ITEM3          MEMO,
-    ARBITRARY_ITEM4          MEMO,
-    ARBITRARY_ITEM5          MEMO,
-    ARBITRARY_ITEM6          MEMO,
-    ARBITRARY_ITEM7          MEMO,
-    ARBITRARY_ITEM8          MEMO,
+    ARBITRARY_ITEM1          LONGTEXT,
+    ARBITRARY_ITEM2          LONGTEXT,
+    ARBITRARY_ITEM3          LONGTEXT,
+    ARBITRARY_ITEM4          LONGTEXT,
+    ARBITRARY_ITEM5          LONGTEXT,
+    ARBITRARY_ITEM6          LONGTEXT,
+    ARBITRARY_ITEM7          LONGTEXT,
+    ARBITRARY_ITEM8          LONGTEXT,
     CMD_IMAGE_URI_MAIN       TEXT(128),
     CMD_IMAGE_SIZE_MAIN      INTEGER,
     CMD_IMAGE_UNIT_MAIN      TEXT(1),
@@ -957,7 +958,7 @@ CREATE TABLE DT_ITEM_REVIEW (
     REVIEW_ID                INTEGER,
     USER_NAME                TEXT(255),
     TITLE                    TEXT(255),
-    COMMENTS                 MEMO,
+    COMMENTS                 LONGTEXT,
     PRIMARY KEY (SITE_ID, CMD_BASIC_ID, REVIEW_ID)
 );
 

@@ -171,6 +171,23 @@ namespace ais1.Tests
         }
 
         [Fact]
+        public void Adding_a_user_past_the_sites_limit_is_refused()
+        {
+            Site();
+            List<string> shown = Open(f =>
+            {
+                Search(f, 1, "yamada");   // 保存後の一覧に 10 万人を並べない
+                TestDb.Exec("WITH RECURSIVE N(I) AS (SELECT 1 UNION ALL SELECT I + 1 FROM N WHERE I < 100000) INSERT INTO DT_USER (SITE_ID, USER_ID) SELECT 1, CAST('u' || I AS BLOB) FROM N");
+                AddUser(f, "yamada", "pass1234", "山田太郎");
+                Assert.Empty(Users(f));
+                Click(f, "btnSave");
+            });
+
+            Assert.Equal(new[] { Ui.Msg("W003", "ユーザー", "\n登録できるユーザーの数を超えます。"), Ui.Msg("I001") }, shown);
+            Assert.Equal(100000L, TestDb.Scalar("SELECT COUNT(*) FROM DT_USER WHERE SITE_ID = 1"));
+        }
+
+        [Fact]
         public void User_added_and_deleted_before_saving_is_not_stored()
         {
             Site();

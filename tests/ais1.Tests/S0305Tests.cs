@@ -130,6 +130,49 @@ namespace ais1.Tests
         }
 
         [Fact]
+        public void Text_that_looks_like_a_number_is_stored_and_shown_as_typed()
+        {
+            TestDb.Fresh();
+            TestDb.NewSite("テスト店");
+            using (S0305 form = Open())
+            {
+                Ui.Field<TextBox>(form, "txtContact").Text = "0312345678";
+                Ui.Field<TextBox>(form, "txtLimitQuantity").Text = "1.50";
+                Click(form, "btnSave_Click");
+            }
+            Assert.Equal(new object[] { "0312345678", "1.50" }, TestDb.Query("SELECT CONTACT, LIMIT_QUANTITY FROM DT_CARRIAGE WHERE SITE_ID = 1").Rows[0].ItemArray);
+            using (S0305 form = Open())
+            {
+                Assert.Equal("0312345678", Ui.Field<TextBox>(form, "txtContact").Text);
+                Assert.Equal("1.50", Ui.Field<TextBox>(form, "txtLimitQuantity").Text);
+            }
+        }
+
+        [Fact]
+        public void A_non_number_in_a_fee_cell_shows_a_message_keeps_the_old_fee_and_the_grid_goes_on()
+        {
+            TestDb.Fresh();
+            TestDb.NewSite("テスト店");
+            using (S0305 form = Open())
+            {
+                UltraGrid grid = Grid(form);
+                ClickCell(form, 1, 52);
+                grid.Rows[1].Cells[4].Activate();   // クール便の北海道（1200）
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "abc";
+                Assert.Single(Ui.Run(() => grid.Rows[1].Cells[5].Activate()));   // メッセージが出て、移動は止まり元の値に戻る
+                Assert.False(grid.IsCurrentCellInEditMode);
+                Assert.Equal(new object[] { 1200 }, Row(form, 1, 4));
+
+                grid.Rows[1].Cells[5].Activate();
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "700";
+                Click(form, "btnSave_Click");
+            }
+            Assert.Equal(new object[] { 1200m, 700m }, TestDb.Query("SELECT CARRIAGE_HOKKAIDO, CARRIAGE_AOMORI FROM DT_CARRIAGE_TYPE WHERE SITE_ID = 1 AND DELI_TYPE_ID = 2").Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void Deleting_a_type_an_item_uses_is_refused_an_unused_one_is_removed()
         {
             TestDb.Fresh();

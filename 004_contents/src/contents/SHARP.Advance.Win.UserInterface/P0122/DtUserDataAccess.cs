@@ -193,7 +193,7 @@ namespace SHARP.Advance.Win.UserInterface
             if (!obj.Equals(System.DBNull.Value))
             {
                 // 条件満たさない場合
-                if (AdvanceUtil.ConvInt(obj) > MAX_USER_NUMBER)
+                if (AdvanceUtil.ConvInt(obj) >= MAX_USER_NUMBER)
                 {
                     return false;
                 }

@@ -115,12 +115,17 @@ namespace SHARP.Advance.Win.UserInterface
         }
 
         /// <summary>
-        /// 追加ボタン：入力したユーザーを一覧に加える（保存で登録）
+        /// 追加ボタン：入力したユーザーを一覧に加える（保存で登録。登録できる数を超えるときは加えない）
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
             if (!IsValidUser())
             {
+                return;
+            }
+            if (!_logic.IsMaxUserInfo(AdvanceUtil.ConvInt(AdvanceProperties.SiteId)))
+            {
+                new AdvanceMessageBox().Show("W003", "ユーザー", "\n登録できるユーザーの数を超えます。");
                 return;
             }
             DtUserData dud = new DtUserData();

@@ -88,6 +88,16 @@ namespace SHARP.Advance.Win.UserInterface
         }
 
         /// <summary>
+        /// ユーザー情報最大登録可能数チェック処理
+        /// </summary>
+        /// <param name="siteId">サイトＩＤ</param>
+        /// <returns>true:登録可能 false:登録不可</returns>
+        public bool IsMaxUserInfo(int siteId)
+        {
+            return new DtUserDataAccess(true).IsMaxUserInfo(siteId);
+        }
+
+        /// <summary>
         /// 更新系処理
         /// </summary>
         /// <param name="dmuad">DT_MODULE_USER_AUTHデータクラス</param>
