@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
@@ -58,6 +60,34 @@ namespace ais1.Tests
         }
 
         private static void Click(P0311 form, string button) { F<Button>(form, button).PerformClick(); }
+
+        /// <summary>サイトの画像フォルダ（local/img）に画像を置く</summary>
+        private static void Images(params string[] names)
+        {
+            AdvanceProperties.SiteFolderName = "p0311";
+            string img = Path.Combine(Path.GetFullPath(AdvanceProperties.SitePath), "local", "img");
+            Directory.CreateDirectory(img);
+            foreach (string name in names)
+            {
+                using (Bitmap b = new Bitmap(4, 4)) b.Save(Path.Combine(img, name));
+            }
+        }
+
+        /// <summary>商品画像のタブで画像の変更ボタンを押し、開いたファイルダイアログでファイル名を入れて開く</summary>
+        private static void PickImage(P0311 form, string button, string file)
+        {
+            UltraTabControl tabs = F<UltraTabControl>(form, "utcItemInfo");
+            tabs.SelectedTab = tabs.Tabs[1];
+            OpenFileDialog ofd = F<OpenFileDialog>(form, "ofdImageSelect");
+            form.BeginInvoke((Action)(() =>
+            {
+                // 利用者と同じく、ダイアログが画像の縮小表示を作り終えてから選ぶ（すぐ閉じると Mono のダイアログが落ちる）
+                for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; Application.DoEvents()) System.Threading.Thread.Sleep(10);
+                Ui.Field<ComboBox>(ofd, "fileNameComboBox").Text = file;
+                Ui.Field<Button>(ofd, "openSaveButton").PerformClick();
+            }));
+            Click(form, button);
+        }
 
         /// <summary>レビューのタブを開き、レビューを表示するにする</summary>
         private static void ReviewTab(P0311 form)
@@ -295,6 +325,69 @@ namespace ais1.Tests
             });
 
             Assert.Equal(new[] { Ui.Msg("W003", "ユーザー", Environment.NewLine + "・制御文字は使えません。") }, shown.Select(s => s.Text));
+        }
+
+        [Fact]
+        public void Main_and_list_images_chosen_in_the_file_dialog_are_stored_as_img_uris()
+        {
+            Site();
+            Images("bowl.png", "plate.png");
+            string id = AddItem("画像つきの器", "1000", f =>
+            {
+                PickImage(f, "btnImageMainChange", "bowl.png");
+                PickImage(f, "btnImageThumbNailChange", "plate.png");
+            });
+
+            DataRow row = Item(id);
+            Assert.Equal("/img/bowl.png,/img/plate.png", row["CMD_IMAGE_URI_MAIN"] + "," + row["CMD_IMAGE_URI_NAIL"]);
+        }
+
+        [Fact]
+        public void Reopened_item_shows_its_images_and_saving_keeps_the_uris()
+        {
+            Site();
+            Images("bowl.png", "plate.png");
+            string id = AddItem("画像つきの器", "1000");
+            TestDb.Exec("UPDATE DT_ITEM SET CMD_IMAGE_URI_MAIN = '/img/bowl.png', CMD_IMAGE_URI_NAIL = '/img/plate.png' WHERE SITE_ID = 1 AND CMD_BASIC_ID = '" + id + "'");
+
+            P0311 form = new P0311();
+            form.InitModifyMode(id);
+            Assert.Equal(new[] { Ui.Msg("I001") }, Open(form, f =>
+            {
+                Assert.NotNull(F<PictureBox>(f, "pcbImageMain").Image);
+                Assert.NotNull(F<PictureBox>(f, "pcbImageThumbNail").Image);
+                Click(f, "btnSaveSetting");
+            }).Select(s => s.Text));
+
+            DataRow row = Item(id);
+            Assert.Equal("/img/bowl.png,/img/plate.png", row["CMD_IMAGE_URI_MAIN"] + "," + row["CMD_IMAGE_URI_NAIL"]);
+        }
+
+        [Fact]
+        public void After_the_first_review_is_added_one_click_selects_a_review_to_apply_changes_to()
+        {
+            Site();
+            string id = AddItem("レビューの器", "1000", f =>
+            {
+                ReviewTab(f);
+                Application.DoEvents();
+                foreach (string user in new[] { "佐藤", "鈴木" })
+                {
+                    F<TextBox>(f, "txbUserName").Text = user;
+                    Click(f, "btnRegistReview");
+                }
+                Application.DoEvents();
+                UltraGrid grid = F<UltraGrid>(f, "ugdReview");
+                Rectangle cell = grid.GetCellDisplayRectangle(2, 1, false);
+                Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
+                Application.DoEvents();
+                Assert.Equal("鈴木", F<TextBox>(f, "txbUserName").Text);
+                F<TextBox>(f, "txbTitle").Text = "二つ目の感想";
+                Click(f, "btnApply");
+            });
+
+            Assert.Equal("佐藤:,鈴木:二つ目の感想", string.Join(",", TestDb.Query("SELECT USER_NAME, TITLE FROM DT_ITEM_REVIEW WHERE SITE_ID = 1 AND CMD_BASIC_ID = '"
+                + id + "' ORDER BY REVIEW_ID").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
         }
     }
 }

@@ -492,7 +492,7 @@ namespace SHARP.Advance.Win.Common
             {
                 fileName = serverFilePath;
             }
-            return AdvanceProperties.SitePath + @"local\" + dir + @"\" + fileName;
+            return (AdvanceProperties.SitePath + @"local\" + dir + @"\" + fileName).Replace('\\', Path.DirectorySeparatorChar);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace SHARP.Advance.Win.Common
                 return string.Empty;
             }
             string fileName = string.Empty;
-            int idx = localFilePath.LastIndexOf("\\");
+            int idx = localFilePath.LastIndexOfAny(new char[] { '\\', '/' });
 
             if (idx > 0)
             {
