@@ -155,7 +155,8 @@ namespace ais1.Tests
             Assert.Equal(2, inquiry.Rows.Count);
             Assert.Equal(new object[] { "カレンダー", "検索" }, ((DataTable)module.DataSource).Rows.Cast<DataRow>().Select(r => r["MODULE_NAME"]));
 
-            // 削除
+            // 削除（保存していない別のストックの編集は、削除や公開チェックで消えない）
+            ((DataTable)inquiry.DataSource).Rows[0]["ITEM_NAME"] = "氏名";
             parts.CurrentCell = parts.Rows[0].Cells[0];
             Assert.Empty(Click(m, "btnDeleteParts_Click"));
             inquiry.CurrentCell = inquiry.Rows[1].Cells[0];
@@ -165,6 +166,8 @@ namespace ais1.Tests
             Assert.Equal("2,3", string.Join(",", TestDb.Query("SELECT PARTS_ID FROM DT_PARTS ORDER BY PARTS_ID").Rows.Cast<DataRow>().Select(r => r[0])));
             Assert.Equal("お名前", TestDb.Scalar("SELECT group_concat(ITEM_NAME) FROM DT_PARTS_INQUIRY"));
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM DT_MODULE WHERE MODULE_ID = 2"));
+            Assert.Empty(Ui.Run(() => Top(m).Nodes[1].Checked = true));
+            Assert.Equal("氏名", ((DataTable)inquiry.DataSource).Rows[0]["ITEM_NAME"]);
 
             // 保存：画面のストックの内容でテーブルを書き直す（お知らせ固定部品は残す）
             ((DataTable)parts.DataSource).Rows[0]["PARTS_NAME"] = "部品B2";

@@ -306,7 +306,7 @@ namespace SHARP.Advance.Win.UserInterface
                 return;
             }
             DataRow page = (DataRow)e.Node.Tag;
-            Execute(dac => M0001Logic.UpdateSiteMapCheck(Convert.ToString(page["PAGE_ID"]), e.Node.Checked, dac));
+            Execute(dac => M0001Logic.UpdateSiteMapCheck(Convert.ToString(page["PAGE_ID"]), e.Node.Checked, dac), LoadSiteMap);
         }
 
         /// <summary>
@@ -602,14 +602,24 @@ namespace SHARP.Advance.Win.UserInterface
                 new AdvanceMessageBox().Show(MESSAGE_ID_W003, "削除する行", Environment.NewLine + "・選択してください。");
                 return;
             }
+            DataRow row = ((DataRowView)grid.CurrentRow.DataBoundItem).Row;
             int id = Convert.ToInt32(((DataRowView)grid.CurrentRow.DataBoundItem)[idColumn]);
-            Execute(dac => delete(id, dac));
+            bool deleted = false;
+            Execute(dac => { delete(id, dac); deleted = true; }, () => { if (deleted) { row.Table.Rows.Remove(row); } });
         }
 
         /// <summary>
         /// トランザクションの中で処理を行い、コミットして画面を読み直す。エラーの場合はロールバックしてE004を出す。
         /// </summary>
         private void Execute(Action<AdvanceDataAcccessUtil> action)
+        {
+            Execute(action, LoadSiteData);
+        }
+
+        /// <summary>
+        /// トランザクションの中で処理を行い、コミットして指定した処理で画面を読み直す。エラーの場合はロールバックしてE004を出す。
+        /// </summary>
+        private void Execute(Action<AdvanceDataAcccessUtil> action, Action reload)
         {
             AdvanceDataAcccessUtil dac = new AdvanceDataAcccessUtil();
             try
@@ -628,7 +638,7 @@ namespace SHARP.Advance.Win.UserInterface
             }
             try
             {
-                LoadSiteData();
+                reload();
             }
             catch (Exception ex)
             {
