@@ -98,11 +98,19 @@ namespace SHARP.Advance.Win.UserControls
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
                 ofd.Title = this.FileTypeText;
-                ofd.InitialDirectory = AdvanceProperties.SitePath + @"local\img";
+                string imgDir = AdvanceProperties.SitePath + @"local\img";
+                ofd.InitialDirectory = imgDir;
                 ofd.RestoreDirectory = true;
                 if (ofd.ShowDialog(this) == DialogResult.OK)
                 {
-                    this.FilePath = "./img/" + Path.GetFileName(ofd.FileName);
+                    if (string.Equals(Path.GetFullPath(Path.GetDirectoryName(ofd.FileName)), Path.GetFullPath(imgDir), StringComparison.OrdinalIgnoreCase))
+                    {
+                        this.FilePath = "./img/" + Path.GetFileName(ofd.FileName);
+                    }
+                    else
+                    {
+                        new AdvanceMessageBox().Show("W044");
+                    }
                 }
             }
         }
