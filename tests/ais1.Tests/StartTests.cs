@@ -61,6 +61,29 @@ namespace ais1.Tests
         }
 
         [Fact]
+        public void Start_accepts_the_banner_of_perl_5_12_and_later()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "perl512");
+            Directory.CreateDirectory(dir);
+            string exe = Path.Combine(dir, "perl.exe");
+            File.WriteAllText(exe, "#!/bin/sh\necho 'This is perl 5, version 12, subversion 3 (v5.12.3) built for MSWin32-x64-multi-thread'\necho 'Binary build 1204 [294330] provided by ActiveState'\n");
+            Process.Start("chmod", "+x " + exe).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                TestDb.Fresh();
+                bool opened = false;
+                Assert.Empty(Start(f => opened = true));
+                Assert.True(opened);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
         public void Second_start_shows_W035_and_ends()
         {
             TestDb.Fresh();

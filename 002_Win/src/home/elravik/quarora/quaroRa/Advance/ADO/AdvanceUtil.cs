@@ -258,20 +258,21 @@ namespace SHARP.Advance.Win.Common
 
             if (!string.IsNullOrEmpty(stdout))
             {
-                string verMsg = "This is perl, v";
+                string verMsg = "This is perl";
                 string verNumber = @"[\d]+[.][\d]+[.][\d]+";
-                string compileMsg = " built for MSWin32-x86-multi-thread";
+                string compileMsg = " built for MSWin32";
 
-                string verPat = @"^(" + verMsg + @")" + verNumber + @"(" + compileMsg + @").*$";
+                string verPat = @"^(" + verMsg + @").*?v(" + verNumber + @")\)?(" + compileMsg + @").*$";
 
                 string[] lines = stdout.Split('\n');
 
                 // バージョン番号、コンパイルオプションを除去
                 foreach (string line in lines)
                 {
-                    if (Regex.IsMatch(line, verPat, RegexOptions.IgnoreCase))
+                    Match vm = Regex.Match(line, verPat, RegexOptions.IgnoreCase);
+                    if (vm.Success)
                     {
-                        ver = line.Replace(verMsg, string.Empty).Replace(compileMsg, string.Empty).Trim();
+                        ver = vm.Groups[2].Value.Trim();
                         break;
                     }
                 }
