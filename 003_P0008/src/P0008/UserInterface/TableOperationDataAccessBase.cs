@@ -1733,7 +1733,7 @@ namespace SHARP.Advance.Win.UserInterface
                         cntV;
                     for (int cntH = 1; cntH <= 10; cntH++)
                     {
-                        if (cntH < hNum)
+                        if (cntH <= hNum)
                         {
                             dbcon.Parameters.Add("H_GROUP" + cntH.ToString(), OleDbType.Integer).Value =
                                 setValue;
