@@ -650,7 +650,7 @@ namespace SHARP.Advance.Win.UserInterface
                 this.dataListDtModuleItemList.Clear();
             }
 
-            List<string[]> extractedData = this.reader.GetData(templateData, "DT_");
+            List<string[]> extractedData = this.reader.GetData(templateData, "DT_MODULE_ITEM_LIST");
 
             DtModuleItemListData entity;
             foreach (string[] line in extractedData)
@@ -962,7 +962,7 @@ namespace SHARP.Advance.Win.UserInterface
                 this.dataListDtPageOutsideLink.Clear();
             }
 
-            List<string[]> extractedData = this.reader.GetData(templateData, "DT_");
+            List<string[]> extractedData = this.reader.GetData(templateData, "DT_PAGE_OUTSIDE_LINK");
 
             DtPageOutsideLinkData entity;
             foreach (string[] line in extractedData)
