@@ -769,7 +769,7 @@ namespace SHARP.Advance.Win.UserInterface
                         break;
                     case DefaultConfigData.SiteTemplateID.Template1:
                         SiteTemplate1 st = new SiteTemplate1(_adau);
-                        isResult = st.CreateTemplate();
+                        isResult = isResult && st.CreateTemplate();
                         break;
                     default:
                         break;
