@@ -176,6 +176,12 @@ namespace SHARP.Advance.Win.UserInterface
                     msg = "Registration missing : module_id : " + dmuad.SiteId.ToString() + "[" + dmuad.ModuleId.ToString() + "(" + dmuad.Title + ")]";
                 }
             }
+
+            // 登録漏れ時は例外を送出
+            if (!result)
+            {
+                throw new AdvanceException(msg);
+            }
         }
         #endregion
     }
