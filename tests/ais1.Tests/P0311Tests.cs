@@ -364,6 +364,25 @@ namespace ais1.Tests
         }
 
         [Fact]
+        public void Clearing_all_images_of_a_reopened_item_empties_the_pictures()
+        {
+            Site();
+            Images("bowl.png");
+            string id = AddItem("画像つきの器", "1000");
+            TestDb.Exec("UPDATE DT_ITEM SET CMD_IMAGE_URI_MAIN = '/img/bowl.png' WHERE SITE_ID = 1 AND CMD_BASIC_ID = '" + id + "'");
+
+            P0311 form = new P0311();
+            form.InitModifyMode(id);
+            Assert.Equal(new[] { Ui.Msg("Q026") }, Open(form, f =>
+            {
+                F<UltraTabControl>(f, "utcItemInfo").SelectedTab = F<UltraTabControl>(f, "utcItemInfo").Tabs[1];
+                Click(f, "btnGazouwoSubeteClear");
+                Assert.Null(F<PictureBox>(f, "pcbImageMain").Image);
+                f.Close();
+            }, DialogResult.Yes).Select(s => s.Text));
+        }
+
+        [Fact]
         public void After_the_first_review_is_added_one_click_selects_a_review_to_apply_changes_to()
         {
             Site();

@@ -343,6 +343,19 @@ namespace SHARP.Advance.Win.UserInterface {
         }
 
         /// <summary>
+        /// 商品画像詳細情報-画像のクリア処理
+        /// </summary>
+        /// <param name="pcbImage"></param>
+        private static void ClearImage(PictureBox pcbImage) {
+            Image img = pcbImage.Image;
+            pcbImage.Image = null;
+            if (img != null) {
+                img.Dispose();
+            }
+            pcbImage.ImageLocation = string.Empty;
+        }
+
+        /// <summary>
         /// 商品画像詳細情報-画像すべてクリアボタン押下処理
         /// </summary>
         /// <param name="sender"></param>
@@ -353,10 +366,10 @@ namespace SHARP.Advance.Win.UserInterface {
                 DialogResult diaresult = ms.Show("Q026", MessageBoxDefaultButton.Button2);
 
                 if (diaresult == DialogResult.Yes) {
-                    pcbImageMain.ImageLocation = string.Empty;
-                    pcbImageSub1.ImageLocation = string.Empty;
-                    pcbImageSub2.ImageLocation = string.Empty;
-                    pcbImageThumbNail.ImageLocation = string.Empty;
+                    ClearImage(pcbImageMain);
+                    ClearImage(pcbImageSub1);
+                    ClearImage(pcbImageSub2);
+                    ClearImage(pcbImageThumbNail);
 
                     wdbImageMain.WidthValue = 0;
                     wdbImageMain.WidthUnit = "X";
