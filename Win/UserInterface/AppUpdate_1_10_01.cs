@@ -37,12 +37,12 @@ namespace SHARP.Advance.Win.UserInterface
         public override bool Update()
         {
             // アプリケーション管理テーブルのバージョン番号更新
-            if (!UpdateVersion(dac, 0, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION))
+            if (!UpdateVersion(dac, DT_VERSION_ORDER_ID_DB, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION))
             {
                 return false;
             }
 
-            if (!UpdateVersion(dac, 1, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION))
+            if (!UpdateVersion(dac, DT_VERSION_ORDER_ID_SITEMAKE, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION))
             {
                 return false;
             }

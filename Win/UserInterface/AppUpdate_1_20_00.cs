@@ -44,13 +44,13 @@ namespace SHARP.Advance.Win.UserInterface
         public override bool Update()
         {
             // DB側のバージョン情報を書き換えます
-            if (UpdateVersion(this.dac, 0, 1, 20, 0)==false)
+            if (UpdateVersion(this.dac, DT_VERSION_ORDER_ID_DB, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION)==false)
             {
                 return false;
             }
 
             // SiteMake側のバージョン情報を書き換えます
-            if (UpdateVersion(this.dac, 1, 1, 20, 0) == false)
+            if (UpdateVersion(this.dac, DT_VERSION_ORDER_ID_SITEMAKE, MAJOR_VERSION, MINOR_VERSION, RELEASE_VERSION) == false)
             {
                 return false;
             }

@@ -94,7 +94,7 @@ namespace SHARP.Advance.Win.UserInterface
                         cmd.Parameters.Add(new OleDbParameter("SENDMAIL_PATH", "/usr/sbin/sendmail"));
                         cmd.Parameters.Add(new OleDbParameter("SSL_SITE_INIT_FOLDER", "ssl"));
                         cmd.Parameters.Add(new OleDbParameter("SSL_SITE_ADDR", "https://"));
-                        cmd.Parameters.Add(new OleDbParameter("MAX_CAPA_SITE", 300));
+                        cmd.Parameters.Add(new OleDbParameter("MAX_CAPA_SITE", DefaultConfigData.DT_SERVER_MAX_CAPA_SITE));
                         cmd.Parameters.Add(new OleDbParameter("FOLDER_NAME", dcd.SiteSaveName));
                         num = _adau.Update(cmd);
                         if (num <= 0)
@@ -190,7 +190,7 @@ namespace SHARP.Advance.Win.UserInterface
                         break;
                     case "DT_LAYOUT":
                         cmd.Parameters.Add(new OleDbParameter("SITE_ID", dcd.SiteId));
-                        cmd.Parameters.Add(new OleDbParameter("LAYOUT_PATTERN_ID", 8));
+                        cmd.Parameters.Add(new OleDbParameter("LAYOUT_PATTERN_ID", DefaultConfigData.DT_LAYOUT_PATTERN_ID));
                         cmd.Parameters.Add(new OleDbParameter("WHOLE_DISP_POSI", "C"));
                         cmd.Parameters.Add(new OleDbParameter("PAGE_BLANK_LEFT", (object)0));
                         cmd.Parameters.Add(new OleDbParameter("PAGE_BLANK_TOP", (object)0));
@@ -206,7 +206,7 @@ namespace SHARP.Advance.Win.UserInterface
                         cmd.Parameters.Add(new OleDbParameter("CHAR_CLR_LINK_SELECT", "#551A8B"));
                         cmd.Parameters.Add(new OleDbParameter("CHAR_CLR_LINK_VISIT", "#551A8B"));
                         cmd.Parameters.Add(new OleDbParameter("LINK_CHAR_UNDER_LINE", "A"));
-                        AdvanceProperties.PatternId = 8.ToString();
+                        AdvanceProperties.PatternId = DefaultConfigData.DT_LAYOUT_PATTERN_ID.ToString();
                         num = _adau.Update(cmd);
                         if (num <= 0)
                         {
@@ -579,7 +579,7 @@ namespace SHARP.Advance.Win.UserInterface
                         }
                         break;
                     case "DT_ITEM_GROUP":
-                        for (int i = 0; i < 80; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_ROWS_DT_ITEM_GROUP; i++)
                         {
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
                             cmd.Parameters.Clear();
@@ -591,13 +591,13 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 80)
+                        if (num != DefaultConfigData.DEFAULT_ROWS_DT_ITEM_GROUP)
                         {
                             isResult = false;
                         }
                         break;
                     case "DT_ITEM_CATEGORY":
-                        for (int i = 0; i < 80; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_ROWS_DT_ITEM_CATEGORY; i++)
                         {
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
                             cmd.Parameters.Clear();
@@ -608,13 +608,13 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 80)
+                        if (num != DefaultConfigData.DEFAULT_ROWS_DT_ITEM_CATEGORY)
                         {
                             isResult = false;
                         }
                         break;
                     case "DT_ITEM_FREE":
-                        for (int i = 0; i < 8; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_ROWS_DT_ITEM_FREE; i++)
                         {
 
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
@@ -626,13 +626,13 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 8)
+                        if (num != DefaultConfigData.DEFAULT_ROWS_DT_ITEM_FREE)
                         {
                             isResult = false;
                         }
                         break;
                     case "DT_CART_SETTLE_AGENT":
-                        for (int i = 0; i < 2; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_DATA_CART_SETTLE_AGENT_ROWS; i++)
                         {
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
                             cmd.Parameters.Clear();
@@ -651,13 +651,13 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 2)
+                        if (num != DefaultConfigData.DEFAULT_DATA_CART_SETTLE_AGENT_ROWS)
                         {
                             isResult = false;
                         }
                         break;
                     case "DT_CART_SETTLE_PROCEDURE":
-                        for (int i = 0; i < 7; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_DATA_CART_SETTLE_PROCEDURE_ROWS; i++)
                         {
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
                             cmd.Parameters.Clear();
@@ -672,13 +672,13 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 7)
+                        if (num != DefaultConfigData.DEFAULT_DATA_CART_SETTLE_PROCEDURE_ROWS)
                         {
                             isResult = false;
                         }
                         break;
                     case "DT_CART_ORDER":
-                        for (int i = 0; i < 11; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_DATA_CART_ORDER_ROWS; i++)
                         {
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
                             cmd.Parameters.Clear();
@@ -695,7 +695,7 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 11)
+                        if (num != DefaultConfigData.DEFAULT_DATA_CART_ORDER_ROWS)
                         {
                             isResult = false;
                         }
@@ -721,7 +721,7 @@ namespace SHARP.Advance.Win.UserInterface
                         }
                         break;
                     case "DT_UNITING_JOB_SCHEDULE":
-                        for (int i = 0; i < 100; i++)
+                        for (int i = 0; i < DefaultConfigData.DEFAULT_DT_UNITING_JOB_SCHEDULE_ROWS; i++)
                         {
                             cmd = new OleDbCommand(_sqlTable[tName].ToString());
                             cmd.Parameters.Clear();
@@ -733,7 +733,7 @@ namespace SHARP.Advance.Win.UserInterface
                             num += updateNumAll;
                         }
 
-                        if (num != 100)
+                        if (num != DefaultConfigData.DEFAULT_DT_UNITING_JOB_SCHEDULE_ROWS)
                         {
                             isResult = false;
                         }

@@ -1051,7 +1051,7 @@ namespace SHARP.Advance.Win.UserInterface{
         public override void SetData(string[] line)
         {
 
-            int c = 1;
+            int c = INDEX_DATA_START;
 
             siteId = Common.AdvanceUtil.ConvInt(Common.AdvanceProperties.SiteId);
             cmdBasicId = Common.AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);

@@ -110,7 +110,7 @@ namespace SHARP.Advance.Win.UserInterface {
 		public override void SetData(string[] line) {
 
 			// 項目カウント
-			int c = 1;
+			int c = INDEX_DATA_START;
 
 			// サイトID
 			siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);

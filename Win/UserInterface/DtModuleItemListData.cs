@@ -117,7 +117,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">値</param>
         public override void SetData(string[] line)
         {
-            int c = 1;
+            int c = INDEX_DATA_START;
             siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             moduleId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             fontKind = AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);
@@ -204,7 +204,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">値</param>
         public override void SetData(string[] line)
         {
-            int c = 1;
+            int c = INDEX_DATA_START;
             this.siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             this.productGrpId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             this.productGrpName = AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);

@@ -120,7 +120,7 @@ namespace SHARP.Advance.Win.UserInterface
 		 =========================================*/
 		public override void SetData(String[] line)
 		{
-			int c = 1;
+			int c = INDEX_DATA_START;
 			
 			siteId= AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
 			moduleId= AdvanceUtil.ConvInt(line[c++],AbstractDataClass.NULL_VALUE_INT);

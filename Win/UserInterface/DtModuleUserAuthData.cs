@@ -218,7 +218,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">このテーブルの列の値が設定される行</param>
         public override void SetData(string[] line)
         {
-            int c = 1; // 1始まりです。
+            int c = INDEX_DATA_START; // 1始まりです。
 
             siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             moduleId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);

@@ -52,7 +52,7 @@ namespace SHARP.Advance.Win.UserInterface
             sqlCmd += "DT_PAGE.SITE_ID, ";
             sqlCmd += "DT_PAGE.PAGE_ID, ";
             sqlCmd += "DT_PAGE.PAGE_NAME, ";
-            sqlCmd += "IIF( DT_PAGE.PAGE_KIND = " + 5 + ", DT_PAGE_OUTSIDE_LINK.LINK_AHEAD, DT_PAGE.URL1 ) AS URL1, ";
+            sqlCmd += "IIF( DT_PAGE.PAGE_KIND = " + Const.PAGE_KIND_LINK + ", DT_PAGE_OUTSIDE_LINK.LINK_AHEAD, DT_PAGE.URL1 ) AS URL1, ";
             sqlCmd += "DT_PAGE.TREE_ADDR, ";
             sqlCmd += "DT_PAGE.ATTESTATION_FLG ";
             sqlCmd += "FROM (DT_PAGE LEFT JOIN DT_PAGE_OUTSIDE_LINK ON ";
@@ -64,7 +64,7 @@ namespace SHARP.Advance.Win.UserInterface
             OleDbCommand dbCommand = new OleDbCommand(sqlCmd);
             dbCommand.Parameters.Clear();
             dbCommand.Parameters.Add(new OleDbParameter("SITE_ID", siteId));
-            dbCommand.Parameters.Add(new OleDbParameter("PAGE_KIND", 5));
+            dbCommand.Parameters.Add(new OleDbParameter("PAGE_KIND", Const.PAGE_KIND_LINK));
 
             // SQL実行
             DataSet dsTmp = _adau.Search(dbCommand);

@@ -127,7 +127,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">Stringの配列</param>
         public override void SetData(string[] line)
         {
-            int c = 1;
+            int c = INDEX_DATA_START;
             siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             pageId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             bkcolor = AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);

@@ -312,7 +312,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">読み込むcsvの行データ</param>
         public override void SetData(String[] line)
         {
-            int c = 1; //１（システム管理用）を読み飛ばす 
+            int c = INDEX_DATA_START; //１（システム管理用）を読み飛ばす 
             this.siteId = AdvanceUtil.ConvInt((object)AdvanceProperties.SiteId);
             this.pageId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             this.bkcolor = AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);

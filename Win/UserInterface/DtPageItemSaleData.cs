@@ -166,7 +166,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">値</param>
         public override void SetData(string[] line)
         {
-            int c = 1;
+            int c = INDEX_DATA_START;
             this.siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             this.pageId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
 
@@ -295,7 +295,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">値</param>
         public override void SetData(string[] line)
         {
-            int c = 1;
+            int c = INDEX_DATA_START;
             siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             moduleId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             fontKind = AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);

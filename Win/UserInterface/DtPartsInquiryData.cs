@@ -205,7 +205,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <param name="line">Stringの配列</param>
         public override void SetData(string[] line)
         {
-            int c = 1;
+            int c = INDEX_DATA_START;
             siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             partsId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             pageId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);

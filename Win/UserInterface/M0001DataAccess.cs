@@ -84,7 +84,7 @@ namespace SHARP.Advance.Win.UserInterface {
             string strSql1;
 
             // 教材一覧・教材の場合は認証情報を初期設定
-            if(pageKind != 5) {
+            if(pageKind != (int)PageKind.OUTSIDE_LINK) {
                 isAttestationFlg = GetParentAttestationFlg(newTreeAddress, dac);
             }
             isOppeningFlg = GetParentOpeningFlg(newTreeAddress, dac);
@@ -243,7 +243,7 @@ namespace SHARP.Advance.Win.UserInterface {
             OleDbCommand objCommand2 = new OleDbCommand(strSql2);
             objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
             objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("COM_NUM_PAGE", DEFAULT_DIS_NUM_PAGE));
+            objCommand2.Parameters.Add(new OleDbParameter("COM_NUM_PAGE", DEFAULT_COM_NUM_PAGE));
             objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
             objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
 

@@ -371,11 +371,11 @@ namespace SHARP.Advance.Win.UserInterface {
                     ClearImage(pcbImageSub2);
                     ClearImage(pcbImageThumbNail);
 
-                    wdbImageMain.WidthValue = 0;
+                    wdbImageMain.WidthValue = DEFAULT_NO_IMAGESIZE;
                     wdbImageMain.WidthUnit = "X";
-                    wdbImageSub1.WidthValue = 0;
+                    wdbImageSub1.WidthValue = DEFAULT_NO_IMAGESIZE;
                     wdbImageSub1.WidthUnit = "X";
-                    wdbImageSub2.WidthValue = 0;
+                    wdbImageSub2.WidthValue = DEFAULT_NO_IMAGESIZE;
                     wdbImageSub2.WidthUnit = "X";
                 }
             } catch (Exception ex) {
@@ -435,12 +435,12 @@ namespace SHARP.Advance.Win.UserInterface {
                         }
 
                         object[] row = new object[6];
-                        row[0] = -1;
-                        row[1] = false;
-                        row[2] = txbUserName.Text;
-                        row[3] = txbTitle.Text;
-                        row[4] = txbNaiyou.Text;
-                        row[5] = "ADD";
+                        row[REVIEWID_CLMNUMBER] = -1;
+                        row[REVIEWDELETEFLG_CLMNUMBER] = false;
+                        row[REVIEWUSERNAME_CLMNUMBER] = txbUserName.Text;
+                        row[REVIEWTITLE_CLMNUMBER] = txbTitle.Text;
+                        row[REVIEWNAIYOU_CLMNUMBER] = txbNaiyou.Text;
+                        row[REVIEWROWSTATE_CLMNUMBER] = "ADD";
 
                         udsReview.Rows.Add(row);
 
@@ -480,11 +480,11 @@ namespace SHARP.Advance.Win.UserInterface {
                         ms.Show("W003", "内容", Environment.NewLine + "・制御文字は使えません。");
                     } else {
                         int ugdReviewActiveRowIndex = ugdReview.ActiveRow.Index;
-                        udsReview.Rows[ugdReviewActiveRowIndex][2] = txbUserName.Text;
-                        udsReview.Rows[ugdReviewActiveRowIndex][3] = txbTitle.Text;
-                        udsReview.Rows[ugdReviewActiveRowIndex][4] = txbNaiyou.Text;
-                        if (Convert.ToString(ugdReview.Rows[ugdReviewActiveRowIndex].Cells[5].Value) == "READ") {
-                            udsReview.Rows[ugdReviewActiveRowIndex][5] = "MODIFIED";
+                        udsReview.Rows[ugdReviewActiveRowIndex][REVIEWUSERNAME_CLMNUMBER] = txbUserName.Text;
+                        udsReview.Rows[ugdReviewActiveRowIndex][REVIEWTITLE_CLMNUMBER] = txbTitle.Text;
+                        udsReview.Rows[ugdReviewActiveRowIndex][REVIEWNAIYOU_CLMNUMBER] = txbNaiyou.Text;
+                        if (Convert.ToString(ugdReview.Rows[ugdReviewActiveRowIndex].Cells[REVIEWROWSTATE_CLMNUMBER].Value) == "READ") {
+                            udsReview.Rows[ugdReviewActiveRowIndex][REVIEWROWSTATE_CLMNUMBER] = "MODIFIED";
                         }
                         ugdReview.Selected.Rows.Clear();
                         if (ugdReview.ActiveRow != null) {
@@ -509,9 +509,9 @@ namespace SHARP.Advance.Win.UserInterface {
         /// <param name="e"></param>
         private void ugdReview_BeforeRowActivate(object sender, RowEventArgs e) {
             try {
-                txbUserName.Text = Convert.ToString(ugdReview.Rows[e.Row.Index].Cells[2].Value);
-                txbTitle.Text = Convert.ToString(ugdReview.Rows[e.Row.Index].Cells[3].Value);
-                txbNaiyou.Text = Convert.ToString(ugdReview.Rows[e.Row.Index].Cells[4].Value);
+                txbUserName.Text = Convert.ToString(ugdReview.Rows[e.Row.Index].Cells[REVIEWUSERNAME_CLMNUMBER].Value);
+                txbTitle.Text = Convert.ToString(ugdReview.Rows[e.Row.Index].Cells[REVIEWTITLE_CLMNUMBER].Value);
+                txbNaiyou.Text = Convert.ToString(ugdReview.Rows[e.Row.Index].Cells[REVIEWNAIYOU_CLMNUMBER].Value);
             } catch (Exception ex) {
                 log.Error(ex);
                 AdvanceMessageBox ms = new AdvanceMessageBox();
@@ -527,7 +527,7 @@ namespace SHARP.Advance.Win.UserInterface {
         private void btnSubeteSentaku_Click(object sender, EventArgs e) {
             try {
                 for (int i = 0; i < udsReview.Rows.Count; i++) {
-                    udsReview.Rows[i][1] = true;
+                    udsReview.Rows[i][REVIEWDELETEFLG_CLMNUMBER] = true;
                 }
             } catch (Exception ex) {
                 log.Error(ex);
@@ -544,7 +544,7 @@ namespace SHARP.Advance.Win.UserInterface {
         private void btnSubeteKaijo_Click(object sender, EventArgs e) {
             try {
                 for (int i = 0; i < udsReview.Rows.Count; i++) {
-                    udsReview.Rows[i][1] = false;
+                    udsReview.Rows[i][REVIEWDELETEFLG_CLMNUMBER] = false;
                 }
             } catch (Exception ex) {
                 log.Error(ex);
@@ -561,8 +561,8 @@ namespace SHARP.Advance.Win.UserInterface {
         private void btnDelete_Click(object sender, EventArgs e) {
             try {
                 for (int i = udsReview.Rows.Count - 1; 0 <= i; i--) {
-                    if (Convert.ToBoolean(udsReview.Rows[i][1])) {
-                        int reviewid = Convert.ToInt32(udsReview.Rows[i][0]);
+                    if (Convert.ToBoolean(udsReview.Rows[i][REVIEWDELETEFLG_CLMNUMBER])) {
+                        int reviewid = Convert.ToInt32(udsReview.Rows[i][REVIEWID_CLMNUMBER]);
                         _deleteReviewIDList.Add(reviewid);
 
                         ugdReview.Rows[i].Delete(false);
@@ -653,7 +653,7 @@ namespace SHARP.Advance.Win.UserInterface {
             try {
                 int Index = ugdHorizonAxis.ActiveRow.Index;
                 if (Index >= 1) {
-                    if (Convert.ToString(udsHorizon.Rows[Index - 1][1]) == string.Empty) {
+                    if (Convert.ToString(udsHorizon.Rows[Index - 1][KEIRETSU_CLMNUMBER]) == string.Empty) {
                         AdvanceMessageBox ams = new AdvanceMessageBox();
                         ams.Show("W023");
                         e.Cancel = true;
@@ -676,7 +676,7 @@ namespace SHARP.Advance.Win.UserInterface {
             try {
                 int Index = ugdVerticalAxis.ActiveRow.Index;
                 if (Index >= 1) {
-                    if (Convert.ToString(udsVertical.Rows[Index - 1][1]) == string.Empty) {
+                    if (Convert.ToString(udsVertical.Rows[Index - 1][KEIRETSU_CLMNUMBER]) == string.Empty) {
                         AdvanceMessageBox ams = new AdvanceMessageBox();
                         ams.Show("W023");
                         e.Cancel = true;
@@ -705,7 +705,7 @@ namespace SHARP.Advance.Win.UserInterface {
 
                 int count = 0;
                 for (int i = 0;i < 10;i++) {
-                    if (Value == Convert.ToString(udsHorizon.Rows[i][1])) {
+                    if (Value == Convert.ToString(udsHorizon.Rows[i][KEIRETSU_CLMNUMBER])) {
                         count++;
                     }
                 }
@@ -737,7 +737,7 @@ namespace SHARP.Advance.Win.UserInterface {
 
                 int count = 0;
                 for (int i = 0; i < 10; i++) {
-                    if (Value == Convert.ToString(udsVertical.Rows[i][1])) {
+                    if (Value == Convert.ToString(udsVertical.Rows[i][KEIRETSU_CLMNUMBER])) {
                         count++;
                     }
                 }
@@ -766,10 +766,10 @@ namespace SHARP.Advance.Win.UserInterface {
                     int Index = e.Cell.Row.Index;
                     for (;Index < udsHorizon.Rows.Count;Index++) {
                         if (Index != udsHorizon.Rows.Count - 1) {
-                            udsHorizon.Rows[Index][1] = udsHorizon.Rows[Index + 1][1];
+                            udsHorizon.Rows[Index][KEIRETSU_CLMNUMBER] = udsHorizon.Rows[Index + 1][KEIRETSU_CLMNUMBER];
                         }
                     }
-                    udsHorizon.Rows[udsHorizon.Rows.Count - 1][1] = string.Empty;
+                    udsHorizon.Rows[udsHorizon.Rows.Count - 1][KEIRETSU_CLMNUMBER] = string.Empty;
                     _hcnt--;
 
                     DeleteHPlusAlert(e.Cell.Row.Index);
@@ -799,11 +799,11 @@ namespace SHARP.Advance.Win.UserInterface {
                     int Index = e.Cell.Row.Index;
                     for (; Index < udsVertical.Rows.Count; Index++) {
                         if (Index != udsVertical.Rows.Count - 1) {
-                            udsVertical.Rows[Index][1] = udsVertical.Rows[Index + 1][1];
+                            udsVertical.Rows[Index][KEIRETSU_CLMNUMBER] = udsVertical.Rows[Index + 1][KEIRETSU_CLMNUMBER];
                         }
                     }
 
-                    udsVertical.Rows[udsVertical.Rows.Count - 1][1] = string.Empty;
+                    udsVertical.Rows[udsVertical.Rows.Count - 1][KEIRETSU_CLMNUMBER] = string.Empty;
                     _vcnt--;
 
                     DeleteVPlusAlert(e.Cell.Row.Index);

@@ -421,14 +421,14 @@ namespace SHARP.Advance.Win.UserInterface {
       // 横系列項目（必ず１つは入力されていること）
       int clmcount = 0;
       for (int i = 0; i < 10; i++) {
-        searchCondition.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][1]);
+        searchCondition.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]);
         if (string.IsNullOrEmpty(searchCondition.VariHClmZeroOri[i])) {
           clmcount++;
         }
       }
       for (int i = 0; i < 10; i++) {
 
-        searchCondition.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][1]);
+        searchCondition.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]);
         if (AdvanceUtil.IsValidMasterData(searchCondition.VariHClmZeroOri[i])) {
           msg = new AdvanceMessageBox(); msg.Show("W003", "横系列項目", Environment.NewLine + "・制御文字は使えません。");
           return false;
@@ -460,13 +460,13 @@ namespace SHARP.Advance.Win.UserInterface {
       // 縦系列項目（必ず１つは入力されていること）
       clmcount = 0;
       for (int i = 0; i < 10; i++) {
-        searchCondition.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][1]);
+        searchCondition.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER]);
         if (string.IsNullOrEmpty(searchCondition.VariVClmZeroOri[i])) {
           clmcount++;
         }
       }
       for (int i = 0; i < 10; i++) {
-        searchCondition.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][1]);
+        searchCondition.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER]);
         if (AdvanceUtil.IsValidMasterData(searchCondition.VariVClmZeroOri[i])) {
           msg = new AdvanceMessageBox(); msg.Show("W003", "縦系列項目", Environment.NewLine + "・制御文字は使えません。");
           return false;

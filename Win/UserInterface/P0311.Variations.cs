@@ -176,13 +176,13 @@ namespace SHARP.Advance.Win.UserInterface
             for (int i = 0; i <= array.GetUpperBound(1); i++)
             {
                 //横軸の行を追加
-                dt.Columns.Add(Convert.ToString(udsHorizon.Rows[i][1]));
+                dt.Columns.Add(Convert.ToString(udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]));
             }
             object[] a;
             for (int j = 0; j <= array.GetUpperBound(0); j++)
             {
                 a = new object[array.GetUpperBound(1) + 2];
-                a[0] = Convert.ToString(udsVertical.Rows[j][1]);
+                a[0] = Convert.ToString(udsVertical.Rows[j][KEIRETSU_CLMNUMBER]);
                 for (int i = 0; i <= array.GetUpperBound(1); i++)
                 {
                     a[i + 1] = array[j, i];

@@ -546,14 +546,14 @@ namespace SHARP.Advance.Win.UserInterface
 
             //バリエーション
             txbVariHName.Text = "色";
-            udsHorizon.Rows[0][1] = "赤";
-            udsHorizon.Rows[1][1] = "青";
-            udsHorizon.Rows[2][1] = "黄";
+            udsHorizon.Rows[0][KEIRETSU_CLMNUMBER] = "赤";
+            udsHorizon.Rows[1][KEIRETSU_CLMNUMBER] = "青";
+            udsHorizon.Rows[2][KEIRETSU_CLMNUMBER] = "黄";
 
             txbVariVName.Text = "サイズ";
-            udsVertical.Rows[0][1] = "Sサイズ";
-            udsVertical.Rows[1][1] = "Mサイズ";
-            udsVertical.Rows[2][1] = "Lサイズ";
+            udsVertical.Rows[0][KEIRETSU_CLMNUMBER] = "Sサイズ";
+            udsVertical.Rows[1][KEIRETSU_CLMNUMBER] = "Mサイズ";
+            udsVertical.Rows[2][KEIRETSU_CLMNUMBER] = "Lサイズ";
 
             SetLabelXYAxis();
 
@@ -647,7 +647,7 @@ namespace SHARP.Advance.Win.UserInterface
             // バリエーション水平軸
             for (int i = 0; i < 10; i++)
             {
-                this.udsHorizon.Rows[i][1] = data.VariHClmZeroOri[i];
+                this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER] = data.VariHClmZeroOri[i];
             }
             this._hcnt = 0;
             for (int i = 0; i < 10; i++)
@@ -664,7 +664,7 @@ namespace SHARP.Advance.Win.UserInterface
             // バリエーション垂直軸
             for (int i = 0; i < 10; i++)
             {
-                this.udsVertical.Rows[i][1] = data.VariVClmZeroOri[i];
+                this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER] = data.VariVClmZeroOri[i];
             }
             this._vcnt = 0;
             for (int i = 0; i < 10; i++)

@@ -289,7 +289,7 @@ namespace SHARP.Advance.Win.UserInterface
             DtItemData did = new DtItemData();
 
             did.IsUpdate = true;
-            if (record.Length != 76)
+            if (record.Length != DtItemData.COLUMN_NUMBER)
             {
                 did.IsUpdate = false;
                 log.Add("[エラー] データ項目数が多い、または少ないです。");
