@@ -211,8 +211,7 @@ namespace SHARP.Advance.Win.Common
         /// <returns></returns>
         public string DBAddQuot(string strToken)
         {
-            string pattern = strToken.Replace("'", "''");
-            return "'" + pattern + "'";
+            return "'" + strToken.Replace("'", "''") + "'";
         }
 
         /// <summary>

@@ -289,8 +289,7 @@ namespace SHARP.Advance.Win.Common
                     Match m = Regex.Match(line, buildPat, RegexOptions.IgnoreCase);
                     if (m.Success)
                     {
-                        string mc = m.Value;
-                        string[] mcs = mc.Split(' ');
+                        string[] mcs = m.Value.Split(' ');
                         foreach (string s in mcs)
                         {
                             if (Regex.IsMatch(s, @"^[\d]+$"))

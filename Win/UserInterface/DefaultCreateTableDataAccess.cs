@@ -219,7 +219,7 @@ namespace SHARP.Advance.Win.UserInterface
                         cmd.Parameters.Add(new OleDbParameter("HEADER_TEXT", "ここにヘッダーテキストが入ります。"));
                         cmd.Parameters.Add(new OleDbParameter("TEXT_POSITION", "L"));
                         cmd.Parameters.Add(new OleDbParameter("HEADER_HEIGHT", 11));
-                        cmd.Parameters.Add(new OleDbParameter("IMAGE_SETTING", string.Empty+string.Empty));
+                        cmd.Parameters.Add(new OleDbParameter("IMAGE_SETTING", string.Empty));
                         num = _adau.Update(cmd);
                         if (num <= 0)
                         {

@@ -412,546 +412,546 @@ namespace SHARP.Advance.Win.UserInterface{
         /// <summary>SITE_ID</summary>
         public int SiteId
         {
-            set { siteId = (int)value; }
+            set { siteId = value; }
             get { return siteId; }
         }
 
         /// <summary>CMD_BASIC_ID</summary>
         public string CmdBasicId
         {
-            set { cmdBasicId = (string)value; }
+            set { cmdBasicId = value; }
             get { return cmdBasicId; }
         }
 
         /// <summary>CMD_INSERT_DAY</summary>
         public System.DateTime CmdInsertDay
         {
-            set { cmdInsertDay = (System.DateTime)value; }
+            set { cmdInsertDay = value; }
             get { return cmdInsertDay; }
         }
 
         /// <summary>CMD_CATEGORY_ID</summary>
         public int CmdCategoryId
         {
-            set { cmdCategoryId = (int)value; }
+            set { cmdCategoryId = value; }
             get { return cmdCategoryId; }
         }
 
         /// <summary>PRODUCT_GRP_ID</summary>
         public int ProductGrpId
         {
-            set { productGrpId = (int)value; }
+            set { productGrpId = value; }
             get { return productGrpId; }
         }
 
         /// <summary>NAME_ARTICLES</summary>
         public string NameArticles
         {
-            set { nameArticles = (string)value; }
+            set { nameArticles = value; }
             get { return nameArticles; }
         }
 
         /// <summary>NAME_KANA</summary>
         public string NameKana
         {
-            set { nameKana = (string)value; }
+            set { nameKana = value; }
             get { return nameKana; }
         }
 
         /// <summary>CMD_FINDING</summary>
         public string CmdFinding
         {
-            set { cmdFinding = (string)value; }
+            set { cmdFinding = value; }
             get { return cmdFinding; }
         }
 
         /// <summary>EXPLANATION</summary>
         public string Explanation
         {
-            set { explanation = (string)value; }
+            set { explanation = value; }
             get { return explanation; }
         }
 
         /// <summary>CMD_KEYWORD</summary>
         public string CmdKeyword
         {
-            set { cmdKeyword = (string)value; }
+            set { cmdKeyword = value; }
             get { return cmdKeyword; }
         }
 
         /// <summary>PRICE</summary>
         public decimal Price
         {
-            set { price = (decimal)value; }
+            set { price = value; }
             get { return price; }
         }
 
         /// <summary>INCLUDING_TAX_PRICE</summary>
         public decimal IncludingTaxPrice
         {
-            set { includingTaxPrice = (decimal)value; }
+            set { includingTaxPrice = value; }
             get { return includingTaxPrice; }
         }
 
         /// <summary>VARI_DISP</summary>
         public bool VariDisp
         {
-            set { variDisp = (bool)value; }
+            set { variDisp = value; }
             get { return variDisp; }
         }
 
         /// <summary>VARI_H_NAME</summary>
         public string VariHName
         {
-            set { variHName = (string)value; }
+            set { variHName = value; }
             get { return variHName; }
         }
 
         /// <summary>VARI_H_CLM1</summary>
         public string VariHClm1
         {
-            set { variHClm1 = (string)value; }
+            set { variHClm1 = value; }
             get { return variHClm1; }
         }
 
         /// <summary>VARI_H_CLM2</summary>
         public string VariHClm2
         {
-            set { variHClm2 = (string)value; }
+            set { variHClm2 = value; }
             get { return variHClm2; }
         }
 
         /// <summary>VARI_H_CLM3</summary>
         public string VariHClm3
         {
-            set { variHClm3 = (string)value; }
+            set { variHClm3 = value; }
             get { return variHClm3; }
         }
 
         /// <summary>VARI_H_CLM4</summary>
         public string VariHClm4
         {
-            set { variHClm4 = (string)value; }
+            set { variHClm4 = value; }
             get { return variHClm4; }
         }
 
         /// <summary>VARI_H_CLM5</summary>
         public string VariHClm5
         {
-            set { variHClm5 = (string)value; }
+            set { variHClm5 = value; }
             get { return variHClm5; }
         }
 
         /// <summary>VARI_H_CLM6</summary>
         public string VariHClm6
         {
-            set { variHClm6 = (string)value; }
+            set { variHClm6 = value; }
             get { return variHClm6; }
         }
 
         /// <summary>VARI_H_CLM7</summary>
         public string VariHClm7
         {
-            set { variHClm7 = (string)value; }
+            set { variHClm7 = value; }
             get { return variHClm7; }
         }
 
         /// <summary>VARI_H_CLM8</summary>
         public string VariHClm8
         {
-            set { variHClm8 = (string)value; }
+            set { variHClm8 = value; }
             get { return variHClm8; }
         }
 
         /// <summary>VARI_H_CLM9</summary>
         public string VariHClm9
         {
-            set { variHClm9 = (string)value; }
+            set { variHClm9 = value; }
             get { return variHClm9; }
         }
 
         /// <summary>VARI_H_CLM10</summary>
         public string VariHClm10
         {
-            set { variHClm10 = (string)value; }
+            set { variHClm10 = value; }
             get { return variHClm10; }
         }
 
         /// <summary>VARI_V_NAME</summary>
         public string VariVName
         {
-            set { variVName = (string)value; }
+            set { variVName = value; }
             get { return variVName; }
         }
 
         /// <summary>VARI_V_CLM1</summary>
         public string VariVClm1
         {
-            set { variVClm1 = (string)value; }
+            set { variVClm1 = value; }
             get { return variVClm1; }
         }
 
         /// <summary>VARI_V_CLM2</summary>
         public string VariVClm2
         {
-            set { variVClm2 = (string)value; }
+            set { variVClm2 = value; }
             get { return variVClm2; }
         }
 
         /// <summary>VARI_V_CLM3</summary>
         public string VariVClm3
         {
-            set { variVClm3 = (string)value; }
+            set { variVClm3 = value; }
             get { return variVClm3; }
         }
 
         /// <summary>VARI_V_CLM4</summary>
         public string VariVClm4
         {
-            set { variVClm4 = (string)value; }
+            set { variVClm4 = value; }
             get { return variVClm4; }
         }
 
         /// <summary>VARI_V_CLM5</summary>
         public string VariVClm5
         {
-            set { variVClm5 = (string)value; }
+            set { variVClm5 = value; }
             get { return variVClm5; }
         }
 
         /// <summary>VARI_V_CLM6</summary>
         public string VariVClm6
         {
-            set { variVClm6 = (string)value; }
+            set { variVClm6 = value; }
             get { return variVClm6; }
         }
 
         /// <summary>VARI_V_CLM7</summary>
         public string VariVClm7
         {
-            set { variVClm7 = (string)value; }
+            set { variVClm7 = value; }
             get { return variVClm7; }
         }
 
         /// <summary>VARI_V_CLM8</summary>
         public string VariVClm8
         {
-            set { variVClm8 = (string)value; }
+            set { variVClm8 = value; }
             get { return variVClm8; }
         }
 
         /// <summary>VARI_V_CLM9</summary>
         public string VariVClm9
         {
-            set { variVClm9 = (string)value; }
+            set { variVClm9 = value; }
             get { return variVClm9; }
         }
 
         /// <summary>VARI_V_CLM10</summary>
         public string VariVClm10
         {
-            set { variVClm10 = (string)value; }
+            set { variVClm10 = value; }
             get { return variVClm10; }
         }
 
         /// <summary>STOCK_SETTING_FLG</summary>
         public bool StockSettingFlg
         {
-            set { stockSettingFlg = (bool)value; }
+            set { stockSettingFlg = value; }
             get { return stockSettingFlg; }
         }
 
         /// <summary>STOCK_AMOUNT_DISP</summary>
         public bool StockAmountDisp
         {
-            set { stockAmountDisp = (bool)value; }
+            set { stockAmountDisp = value; }
             get { return stockAmountDisp; }
         }
 
         /// <summary>STOCK_TOTAL</summary>
         public int StockTotal
         {
-            set { stockTotal = (int)value; }
+            set { stockTotal = value; }
             get { return stockTotal; }
         }
 
         /// <summary>STOCK_NUMBER_ALERT</summary>
         public int StockNumberAlert
         {
-            set { stockNumberAlert = (int)value; }
+            set { stockNumberAlert = value; }
             get { return stockNumberAlert; }
         }
 
         /// <summary>PROCESS_OUT_STOCK</summary>
         public bool ProcessOutStock
         {
-            set { processOutStock = (bool)value; }
+            set { processOutStock = value; }
             get { return processOutStock; }
         }
 
         /// <summary>COMMENT_OUT_STOCK</summary>
         public string CommentOutStock
         {
-            set { commentOutStock = (string)value; }
+            set { commentOutStock = value; }
             get { return commentOutStock; }
         }
 
         /// <summary>NEW_ARRIVED_FLG</summary>
         public bool NewArrivedFlg
         {
-            set { newArrivedFlg = (bool)value; }
+            set { newArrivedFlg = value; }
             get { return newArrivedFlg; }
         }
 
         /// <summary>DELI_TYPE_ID</summary>
         public int DeliTypeId
         {
-            set { deliTypeId = (int)value; }
+            set { deliTypeId = value; }
             get { return deliTypeId; }
         }
 
         /// <summary>SP_PRICE_FLAG</summary>
         public bool SpPriceFlag
         {
-            set { spPriceFlag = (bool)value; }
+            set { spPriceFlag = value; }
             get { return spPriceFlag; }
         }
 
         /// <summary>MONEY_SP_PRICE</summary>
         public decimal MoneySpPrice
         {
-            set { moneySpPrice = (decimal)value; }
+            set { moneySpPrice = value; }
             get { return moneySpPrice; }
         }
 
         /// <summary>MONEY_SP_PRICE_TAX</summary>
         public decimal MoneySpPriceTax
         {
-            set { moneySpPriceTax = (decimal)value; }
+            set { moneySpPriceTax = value; }
             get { return moneySpPriceTax; }
         }
 
         /// <summary>MAX_ORDER_RECEIPTS</summary>
         public int MaxOrderReceipts
         {
-            set { maxOrderReceipts = (int)value; }
+            set { maxOrderReceipts = value; }
             get { return maxOrderReceipts; }
         }
 
         /// <summary>SALES_BEGINNING</summary>
         public System.DateTime SalesBeginning
         {
-            set { salesBeginning = (System.DateTime)value; }
+            set { salesBeginning = value; }
             get { return salesBeginning; }
         }
 
         /// <summary>SALES_TERM</summary>
         public System.DateTime SalesTerm
         {
-            set { salesTerm = (System.DateTime)value; }
+            set { salesTerm = value; }
             get { return salesTerm; }
         }
 
         /// <summary>PUBLISHING_BEGINNING</summary>
         public System.DateTime PublishingBeginning
         {
-            set { publishingBeginning = (System.DateTime)value; }
+            set { publishingBeginning = value; }
             get { return publishingBeginning; }
         }
 
         /// <summary>PUBLISHING_END</summary>
         public System.DateTime PublishingEnd
         {
-            set { publishingEnd = (System.DateTime)value; }
+            set { publishingEnd = value; }
             get { return publishingEnd; }
         }
 
         /// <summary>ARBITRARY_ITEM1</summary>
         public string ArbitraryItem1
         {
-            set { arbitraryItem1 = (string)value; }
+            set { arbitraryItem1 = value; }
             get { return arbitraryItem1; }
         }
 
         /// <summary>ARBITRARY_ITEM2</summary>
         public string ArbitraryItem2
         {
-            set { arbitraryItem2 = (string)value; }
+            set { arbitraryItem2 = value; }
             get { return arbitraryItem2; }
         }
 
         /// <summary>ARBITRARY_ITEM3</summary>
         public string ArbitraryItem3
         {
-            set { arbitraryItem3 = (string)value; }
+            set { arbitraryItem3 = value; }
             get { return arbitraryItem3; }
         }
 
         /// <summary>ARBITRARY_ITEM4</summary>
         public string ArbitraryItem4
         {
-            set { arbitraryItem4 = (string)value; }
+            set { arbitraryItem4 = value; }
             get { return arbitraryItem4; }
         }
 
         /// <summary>ARBITRARY_ITEM5</summary>
         public string ArbitraryItem5
         {
-            set { arbitraryItem5 = (string)value; }
+            set { arbitraryItem5 = value; }
             get { return arbitraryItem5; }
         }
 
         /// <summary>ARBITRARY_ITEM6</summary>
         public string ArbitraryItem6
         {
-            set { arbitraryItem6 = (string)value; }
+            set { arbitraryItem6 = value; }
             get { return arbitraryItem6; }
         }
 
         /// <summary>ARBITRARY_ITEM7</summary>
         public string ArbitraryItem7
         {
-            set { arbitraryItem7 = (string)value; }
+            set { arbitraryItem7 = value; }
             get { return arbitraryItem7; }
         }
 
         /// <summary>ARBITRARY_ITEM8</summary>
         public string ArbitraryItem8
         {
-            set { arbitraryItem8 = (string)value; }
+            set { arbitraryItem8 = value; }
             get { return arbitraryItem8; }
         }
 
         /// <summary>CMD_IMAGE_URI_MAIN</summary>
         public string CmdImageUriMain
         {
-            set { cmdImageUriMain = (string)value; }
+            set { cmdImageUriMain = value; }
             get { return cmdImageUriMain; }
         }
 
         /// <summary>CMD_IMAGE_SIZE_MAIN</summary>
         public int CmdImageSizeMain
         {
-            set { cmdImageSizeMain = (int)value; }
+            set { cmdImageSizeMain = value; }
             get { return cmdImageSizeMain; }
         }
 
         /// <summary>CMD_IMAGE_UNIT_MAIN</summary>
         public string CmdImageUnitMain
         {
-            set { cmdImageUnitMain = (string)value; }
+            set { cmdImageUnitMain = value; }
             get { return cmdImageUnitMain; }
         }
 
         /// <summary>CMD_IMAGE_URI_SUB1</summary>
         public string CmdImageUriSub1
         {
-            set { cmdImageUriSub1 = (string)value; }
+            set { cmdImageUriSub1 = value; }
             get { return cmdImageUriSub1; }
         }
 
         /// <summary>CMD_IMAGE_SIZE_SUB1</summary>
         public int CmdImageSizeSub1
         {
-            set { cmdImageSizeSub1 = (int)value; }
+            set { cmdImageSizeSub1 = value; }
             get { return cmdImageSizeSub1; }
         }
 
         /// <summary>CMD_IMAGE_UNIT_SUB1</summary>
         public string CmdImageUnitSub1
         {
-            set { cmdImageUnitSub1 = (string)value; }
+            set { cmdImageUnitSub1 = value; }
             get { return cmdImageUnitSub1; }
         }
 
         /// <summary>CMD_IMAGE_URI_SUB2</summary>
         public string CmdImageUriSub2
         {
-            set { cmdImageUriSub2 = (string)value; }
+            set { cmdImageUriSub2 = value; }
             get { return cmdImageUriSub2; }
         }
 
         /// <summary>CMD_IMAGE_SIZE_SUB2</summary>
         public int CmdImageSizeSub2
         {
-            set { cmdImageSizeSub2 = (int)value; }
+            set { cmdImageSizeSub2 = value; }
             get { return cmdImageSizeSub2; }
         }
 
         /// <summary>CMD_IMAGE_UNIT_SUB2</summary>
         public string CmdImageUnitSub2
         {
-            set { cmdImageUnitSub2 = (string)value; }
+            set { cmdImageUnitSub2 = value; }
             get { return cmdImageUnitSub2; }
         }
 
         /// <summary>CMD_IMAGE_URI_NAIL</summary>
         public string CmdImageUriNail
         {
-            set { cmdImageUriNail = (string)value; }
+            set { cmdImageUriNail = value; }
             get { return cmdImageUriNail; }
         }
 
         /// <summary>CMD_IMAGE_SIZE_NAIL</summary>
         public int CmdImageSizeNail
         {
-            set { cmdImageSizeNail = (int)value; }
+            set { cmdImageSizeNail = value; }
             get { return cmdImageSizeNail; }
         }
 
         /// <summary>CMD_IMAGE_UNIT_NAIL</summary>
         public string CmdImageUnitNail
         {
-            set { cmdImageUnitNail = (string)value; }
+            set { cmdImageUnitNail = value; }
             get { return cmdImageUnitNail; }
         }
 
         /// <summary>RECOM_CMD_ID1</summary>
         public string RecomCmdId1
         {
-            set { recomCmdId1 = (string)value; }
+            set { recomCmdId1 = value; }
             get { return recomCmdId1; }
         }
 
         /// <summary>RECOM_CMD_ID2</summary>
         public string RecomCmdId2
         {
-            set { recomCmdId2 = (string)value; }
+            set { recomCmdId2 = value; }
             get { return recomCmdId2; }
         }
 
         /// <summary>RECOM_CMD_ID3</summary>
         public string RecomCmdId3
         {
-            set { recomCmdId3 = (string)value; }
+            set { recomCmdId3 = value; }
             get { return recomCmdId3; }
         }
 
         /// <summary>RECOM_FLG</summary>
         public bool RecomFlg
         {
-            set { recomFlg = (bool)value; }
+            set { recomFlg = value; }
             get { return recomFlg; }
         }
 
         /// <summary>RECOM_DEGREE</summary>
         public int RecomDegree
         {
-            set { recomDegree = (int)value; }
+            set { recomDegree = value; }
             get { return recomDegree; }
         }
 
         /// <summary>REVIEW_DISP</summary>
         public bool ReviewDisp
         {
-            set { reviewDisp = (bool)value; }
+            set { reviewDisp = value; }
             get { return reviewDisp; }
         }
 
         /// <summary>OPENING_TO_PUBLIC</summary>
         public bool OpeningToPublic
         {
-            set { openingToPublic = (bool)value; }
+            set { openingToPublic = value; }
             get { return openingToPublic; }
         }
 

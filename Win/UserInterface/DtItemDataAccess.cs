@@ -1291,10 +1291,7 @@ namespace SHARP.Advance.Win.UserInterface
             }
             else
             { 
-                string cmdBasicId = string.Empty;
-                cmdBasicId = "1";
-
-                return cmdBasicId.ToString().PadLeft(8, '0');
+                return "1".PadLeft(8, '0');
             }
         }
 

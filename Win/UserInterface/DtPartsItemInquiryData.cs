@@ -152,7 +152,7 @@ namespace SHARP.Advance.Win.UserInterface
         public override void SetData(String[] line)
         {
             int c = INDEX_DATA_START; //１（システム管理用）を読み飛ばす 
-            this.siteId = AdvanceUtil.ConvInt((object)AdvanceProperties.SiteId);
+            this.siteId = AdvanceUtil.ConvInt(AdvanceProperties.SiteId);
             this.partsId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             this.pageId = AdvanceUtil.ConvInt(line[c++], NULL_VALUE_INT);
             this.cmdBasicId = AdvanceUtil.ConvString(line[c++], NULL_VALUE_STRING);

@@ -1121,11 +1121,11 @@ namespace SHARP.Advance.Win.UserInterface
         private static P0902Data GetLocalFileData(string path)
         {
             P0902Data data = new P0902Data();
-            FileSystemInfo fs = new FileInfo(path);
+            FileInfo fs = new FileInfo(path);
             data.LocalFullPath = fs.FullName;
             data.Name = fs.Name;
             data.Type = EntryType.File;
-            data.FileSize = ((FileInfo)fs).Length;
+            data.FileSize = fs.Length;
             data.LastUpdate = fs.LastWriteTime;
             data.TransferMode = GetTransferMode(fs.Extension);
             return data;

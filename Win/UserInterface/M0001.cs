@@ -603,7 +603,7 @@ namespace SHARP.Advance.Win.UserInterface
                 return;
             }
             DataRow row = ((DataRowView)grid.CurrentRow.DataBoundItem).Row;
-            int id = Convert.ToInt32(((DataRowView)grid.CurrentRow.DataBoundItem)[idColumn]);
+            int id = Convert.ToInt32(row[idColumn]);
             bool deleted = false;
             Execute(dac => { delete(id, dac); deleted = true; }, () => { if (deleted) { row.Table.Rows.Remove(row); } });
         }

@@ -1735,7 +1735,6 @@ namespace SHARP.Advance.Win.UserInterface {
         /// </summary>
         /// <returns>サイトの初期設定情報</returns>
         public static string GetSiteFolderName() {
-            string result = string.Empty;
             string strSql = "SELECT FOLDER_NAME FROM  DT_SERVER WHERE SITE_ID = ?";
 
             AdvanceDataAcccessUtil dac = new AdvanceDataAcccessUtil();
@@ -1744,9 +1743,9 @@ namespace SHARP.Advance.Win.UserInterface {
 
             DataTable dt = dac.Search(objCommand).Tables[0];
             if(dt.Rows.Count == 0 || dt.Rows[0][0] == System.DBNull.Value) {
-                return result;
+                return string.Empty;
             } else {
-                return Convert.ToString(dac.Search(objCommand).Tables[0].Rows[0][0]);
+                return Convert.ToString(dt.Rows[0][0]);
             }
         }
 

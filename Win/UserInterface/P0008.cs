@@ -97,7 +97,7 @@ namespace SHARP.Advance.Win.UserInterface
                     }
 
                     // サイト更新データクラス
-                    DefaultConfigData data = _plogic.GetConfigData(this.txtSiteSaveName.Text.Trim());
+                    DefaultConfigData data = _plogic.GetConfigData(siteSaveName);
                     data.TemplateId = DefaultConfigData.SiteTemplateID.Template1;
 
                     // テーブル作成
