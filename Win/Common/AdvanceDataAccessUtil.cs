@@ -16,9 +16,9 @@ namespace SHARP.Advance.Win.Common
         /// <summary>Accessデータベース名</summary>
         private const string _dbName = "ais1.mdb";
 
-        /// <summary>文字列置換用(_connectionを変更する場合は要注意)</summary>
+        /// <summary>文字列置換用(_connectionStringを変更する場合は要注意)</summary>
         private const string _replaceString = "[@@@]";
-        /// <summary>文字列置換用(_connectionForNoneNameを変更する場合は要注意)</summary>
+        /// <summary>文字列置換用(_connectionStringForNoneNameを変更する場合は要注意)</summary>
         private const string _replaceStringMdb = "[@MDB@]";
         /// <summary>Accessオブジェクトコネクション文字列</summary>
         private const string _connectionString =

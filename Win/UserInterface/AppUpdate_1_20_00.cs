@@ -32,7 +32,7 @@ namespace SHARP.Advance.Win.UserInterface
         //-------------------------------------------------------------
         //
         /// <summary>
-        /// デシルトコンストランク
+        /// デフォルトコンストラクタ
         /// </summary>
         /// <param name="dataAccess"></param>
         public AppUpdate_1_20_00(AdvanceDataAcccessUtil dataAccess) : base(dataAccess) { }

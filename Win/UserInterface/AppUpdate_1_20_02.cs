@@ -35,7 +35,7 @@ namespace SHARP.Advance.Win.UserInterface
         //-------------------------------------------------------------
         //
         /// <summary>
-        /// デシルトコンストランク
+        /// デフォルトコンストラクタ
         /// </summary>
         /// <param name="dataAccess"></param>
         public AppUpdate_1_20_02(AdvanceDataAcccessUtil dataAccess) : base(dataAccess) { }

@@ -150,7 +150,7 @@ namespace SHARP.Advance.Win.UserInterface
 
         /// <summary>
         /// モジュールIDフィールドに、値を設定/取得します。<para />
-        /// <see cref="SHARP.Advance.Win.Common.DtModuleData.ModuleId"/> DT_MODULE_PAGE_LINK.MODULE_ID <para />  
+        /// <see cref="SHARP.Advance.Win.UserInterface.DtModuleData.ModuleId"/> DT_MODULE_PAGE_LINK.MODULE_ID <para />  
         /// </summary>
         public int ModuleId
         {

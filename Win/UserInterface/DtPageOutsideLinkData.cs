@@ -80,7 +80,7 @@ namespace SHARP.Advance.Win.UserInterface
 
         /// <summary>
         /// ページIDフィールドに、値を設定/取得します。<para />
-        /// <see cref="SHARP.Advance.Win.Common.DtPageData.PageId"/> DT_PAGE.PAGE_ID <para />  
+        /// <see cref="SHARP.Advance.Win.UserInterface.DtPageData.PageId"/> DT_PAGE.PAGE_ID <para />  
         /// </summary>
         public int PageId
         {

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 namespace SHARP.Advance.Win.UserInterface
 {
     /// <summary>
-    /// 店別のTI075の表示指定
+    /// P0311:商品マスタ登録（在庫数の表と各ボタンのイベント）
     /// </summary>
     public partial class P0311 : BasePopUpForm
     {
