@@ -428,7 +428,7 @@ namespace SHARP.Advance.Win.Common
         /// <returns></returns>
         public static bool IsAllowLocalFilePath(AxNamoWeCtl as6)
         {
-            string filePath = as6.Value;
+            string htmlValue = as6.Value;
             // 編集中のイメージがリソースフォルダ外に存在した場合のチェックを行う
             string ThisPath = System.IO.Directory.GetCurrentDirectory();
             if (!ThisPath.EndsWith("\\"))
@@ -450,7 +450,7 @@ namespace SHARP.Advance.Win.Common
 
             string HrefPattern = "<.+?[=( *)|=(\"|')|=( *\"|')](?<url>(http://|file:///[a-zA-Z](:|\\|)|\\.{1,2}(/|\\\\))[^'\"<>]+)[^>]*?>";
             Regex regExp = new Regex(HrefPattern, RegexOptions.IgnoreCase | RegexOptions.Compiled);
-            Match match = regExp.Match(filePath);
+            Match match = regExp.Match(htmlValue);
 
             while (match.Success)
             {

@@ -161,7 +161,7 @@ namespace SHARP.Advance.Win.Common
         }
 
         /// <summary>プレビューURL</summary>
-        public static string PrviewUrl
+        public static string PreviewUrl
         {
             get { return PreviewUrlValue; }
             set { PreviewUrlValue = value; }
@@ -229,12 +229,12 @@ namespace SHARP.Advance.Win.Common
             {
                 try
                 {
-                    string sitePaht = Path.GetFullPath(AppPath + @"..\site\");
-                    if (!sitePaht.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                    string sitePath = Path.GetFullPath(AppPath + @"..\site\");
+                    if (!sitePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                     {
-                        sitePaht = sitePaht + SiteFolderName + @"\";
+                        sitePath = sitePath + SiteFolderName + @"\";
                     }
-                    return sitePaht + SiteFolderName + @"\";
+                    return sitePath + SiteFolderName + @"\";
 
                 }
                 catch

@@ -88,7 +88,7 @@ namespace SHARP.Advance.Win.Common
         /// </summary>
         /// <param name="str">チェック対象文字列</param>
         /// <returns>true(カンマあり) / false(カンマなし)</returns>
-        public static bool IsValidDocumentaryForm(string str)
+        public static bool ContainsComma(string str)
         {
             return Regex.IsMatch(str,
                                  @"[\,]+",
@@ -100,7 +100,7 @@ namespace SHARP.Advance.Win.Common
         /// </summary>
         /// <param name="str">チェック対象文字列</param>
         /// <returns>true(シングルクォートあり) / false(シングルクォートなし)</returns>
-        public static bool IsValidConfigData(string str)
+        public static bool ContainsSingleQuote(string str)
         {
             return Regex.IsMatch(str,
                                  @"[\']+",
@@ -113,7 +113,7 @@ namespace SHARP.Advance.Win.Common
         /// <param name="str">チェック対象文字列</param>
         /// <param name="chkCrLf">改行チェックの有無</param>
         /// <returns>true(制御文字あり) / false(制御文字なし)</returns>
-        public static bool IsValidMasterData(string str, bool chkCrLf)
+        public static bool ContainsControlChar(string str, bool chkCrLf)
         {
             if (chkCrLf)
             {
@@ -135,9 +135,9 @@ namespace SHARP.Advance.Win.Common
         /// </summary>
         /// <param name="str">チェック対象文字列</param>
         /// <returns>true(制御文字あり) / false(制御文字なし)</returns>
-        public static bool IsValidMasterData(string str)
+        public static bool ContainsControlChar(string str)
         {
-            return IsValidMasterData(str, true);
+            return ContainsControlChar(str, true);
         }
 
         public static bool IsValidFullWidthKana(string value)

@@ -155,10 +155,10 @@ namespace SHARP.Advance.Win.Common
 						string strX, strY;
 						strX = lViewX.SubItems[_column].Text.Replace(_fileSizeSuffix, string.Empty).Trim();
 						strY = lViewY.SubItems[_column].Text.Replace(_fileSizeSuffix, string.Empty).Trim();
-						decimal fileSizeDef = AdvanceUtil.ConvDecimal(strX,0) - AdvanceUtil.ConvDecimal(strY, 0);
-						if( fileSizeDef < 0 ) {
+						decimal fileSizeDiff = AdvanceUtil.ConvDecimal(strX,0) - AdvanceUtil.ConvDecimal(strY, 0);
+						if( fileSizeDiff < 0 ) {
 							c = -1;
-						} else if( fileSizeDef == 0 ) {
+						} else if( fileSizeDiff == 0 ) {
 							c = 0;
 						} else {
 							c = 1;

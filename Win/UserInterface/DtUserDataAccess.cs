@@ -174,7 +174,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <item>true  :登録可能</item>
         /// <item>false :登録不可</item>
         /// </returns>
-        public bool IsMaxUserInfo(int siteId)
+        public bool CanAddUserInfo(int siteId)
         {
             // SQL文
             string sql = string.Empty;

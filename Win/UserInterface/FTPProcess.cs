@@ -414,9 +414,9 @@ namespace SHARP.Advance.Win.UserInterface
                 AddLog("upload error! retry start : " + localFilePath);
 
                 bool bRetryFlag = true;
-                int iRetryLimit = 1;
+                int iRetryNo = 1;
 
-                while (iRetryLimit <= retryCount)
+                while (iRetryNo <= retryCount)
                 {
                     try
                     {
@@ -427,12 +427,12 @@ namespace SHARP.Advance.Win.UserInterface
                     catch (Exception ex2)
                     {
                         _log.Debug(ex2.Message);
-                        if (iRetryLimit <= retryCount)
+                        if (iRetryNo <= retryCount)
                         {
-                            AddLog("retry (" + iRetryLimit.ToString() + ") error. continue ");
+                            AddLog("retry (" + iRetryNo.ToString() + ") error. continue ");
                         }
                     }
-                    iRetryLimit = iRetryLimit + 1;
+                    iRetryNo = iRetryNo + 1;
                 }
 
                 if (bRetryFlag)
@@ -473,9 +473,9 @@ namespace SHARP.Advance.Win.UserInterface
                 AddLog("download error! retry start : " + serverFilePath);
 
                 bool bRetryFlag = true;
-                int iRetryLimit = 1;
+                int iRetryNo = 1;
 
-                while (iRetryLimit <= retryCount)
+                while (iRetryNo <= retryCount)
                 {
                     try
                     {
@@ -486,12 +486,12 @@ namespace SHARP.Advance.Win.UserInterface
                     catch (Exception ex2)
                     {
                         _log.Debug(ex2.Message);
-                        if (iRetryLimit <= retryCount)
+                        if (iRetryNo <= retryCount)
                         {
-                            AddLog("retry (" + iRetryLimit.ToString() + ") error. continue ");
+                            AddLog("retry (" + iRetryNo.ToString() + ") error. continue ");
                         }
                     }
-                    iRetryLimit = iRetryLimit + 1;
+                    iRetryNo = iRetryNo + 1;
                 }
 
                 if (bRetryFlag)
@@ -612,8 +612,8 @@ namespace SHARP.Advance.Win.UserInterface
                 {
                     _log.Debug(ex.Message);
                     bool bRetryFlag = true;
-                    int iRetryLimit = 1;
-                    while (iRetryLimit <= retryCount)
+                    int iRetryNo = 1;
+                    while (iRetryNo <= retryCount)
                     {
                         try
                         {
@@ -625,7 +625,7 @@ namespace SHARP.Advance.Win.UserInterface
                         {
                             _log.Debug(ex2.Message);
                         }
-                        iRetryLimit = iRetryLimit + 1;
+                        iRetryNo = iRetryNo + 1;
                     }
                     if (bRetryFlag)
                     {
@@ -740,8 +740,8 @@ namespace SHARP.Advance.Win.UserInterface
                 {
                     _log.Error(ex.Message);
                     bool bRetryFlag = true;
-                    int iRetryLimit = 1;
-                    while (iRetryLimit <= retryCount)
+                    int iRetryNo = 1;
+                    while (iRetryNo <= retryCount)
                     {
                         try
                         {
@@ -753,7 +753,7 @@ namespace SHARP.Advance.Win.UserInterface
                         {
                             _log.Error(ex2.Message);
                         }
-                        iRetryLimit = iRetryLimit + 1;
+                        iRetryNo = iRetryNo + 1;
                     }
                     if (bRetryFlag)
                     {

@@ -81,32 +81,32 @@ namespace SHARP.Advance.Win.UserInterface {
             // 公開フラグ状態フラグ
             bool isAttestationFlg = false;
             bool isOppeningFlg = false;
-            string strSql1;
+            string strSql;
 
             // 教材一覧・教材の場合は認証情報を初期設定
             if(pageKind != (int)PageKind.OUTSIDE_LINK) {
                 isAttestationFlg = GetParentAttestationFlg(newTreeAddress, dac);
             }
             isOppeningFlg = GetParentOpeningFlg(newTreeAddress, dac);
-            strSql1 = "INSERT INTO DT_PAGE";
-            strSql1 += " (";
-            strSql1 += "SITE_ID, PAGE_ID, PAGE_NAME, PAGE_KIND, TREE_ADDR, ";
-            strSql1 += "OPENING_FLG, SITE_INFO_INHERIT_FLG, ATTESTATION_FLG";
-            strSql1 += ") VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
+            strSql = "INSERT INTO DT_PAGE";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, PAGE_NAME, PAGE_KIND, TREE_ADDR, ";
+            strSql += "OPENING_FLG, SITE_INFO_INHERIT_FLG, ATTESTATION_FLG";
+            strSql += ") VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
 
             //insert用オブジェクトの作成
-            OleDbCommand objCommand1 = new OleDbCommand(strSql1);
-            objCommand1.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand1.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand1.Parameters.Add(new OleDbParameter("PAGE_NAME", pageName));
-            objCommand1.Parameters.Add(new OleDbParameter("PAGE_KIND", pageKind));
-            objCommand1.Parameters.Add(new OleDbParameter("TREE_ADDR", newTreeAddress));
-            objCommand1.Parameters.Add(new OleDbParameter("OPENING_FLG", isOppeningFlg));
-            objCommand1.Parameters.Add(new OleDbParameter("SITE_INFO_INHERIT_FLG", true));
-            objCommand1.Parameters.Add(new OleDbParameter("ATTESTATION_FLG", isAttestationFlg));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_NAME", pageName));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_KIND", pageKind));
+            objCommand.Parameters.Add(new OleDbParameter("TREE_ADDR", newTreeAddress));
+            objCommand.Parameters.Add(new OleDbParameter("OPENING_FLG", isOppeningFlg));
+            objCommand.Parameters.Add(new OleDbParameter("SITE_INFO_INHERIT_FLG", true));
+            objCommand.Parameters.Add(new OleDbParameter("ATTESTATION_FLG", isAttestationFlg));
 
             //SQL文実行
-            dac.Update(objCommand1);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -117,24 +117,24 @@ namespace SHARP.Advance.Win.UserInterface {
         /// <param name="newId">新しいページID</param>
         /// <param name="dac">アドバンスデータアクセスユーティリティー</param>
         public static void InsertDtPageFree(int newId, AdvanceDataAcccessUtil dac) {
-            string strSql2;
+            string strSql;
 
             //insert文の作成
-            strSql2 = "INSERT INTO DT_PAGE_FREE";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID, DIS_NUM_PAGE, PAGE_TURNING_NEXT, PAGE_TURNING_LAST";
-            strSql2 += ") VALUES (?, ?, ?, ?, ?)";
+            strSql = "INSERT INTO DT_PAGE_FREE";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, DIS_NUM_PAGE, PAGE_TURNING_NEXT, PAGE_TURNING_LAST";
+            strSql += ") VALUES (?, ?, ?, ?, ?)";
 
             //insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("DIS_NUM_PAGE", DEFAULT_DIS_NUM_PAGE));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("DIS_NUM_PAGE", DEFAULT_DIS_NUM_PAGE));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
 
             //SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -149,22 +149,22 @@ namespace SHARP.Advance.Win.UserInterface {
             int partsId = M0001Logic.GetMaxPartsId(dac) + 1;
 
             // SQL文
-            string strSql2 = string.Empty;
+            string strSql = string.Empty;
 
-            strSql2 = "INSERT INTO DT_PARTS VALUES(?, ?, ?, ?, ?, ?, ?)";
+            strSql = "INSERT INTO DT_PARTS VALUES(?, ?, ?, ?, ?, ?, ?)";
 
             //insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PARTS_ID", partsId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("PARTS_NAME", "会社概要"));
-            objCommand2.Parameters.Add(new OleDbParameter("PARTS_STOCK_DISP", "0"));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIN_ARTICLE_DISP", "1"));
-            objCommand2.Parameters.Add(new OleDbParameter("PART_DOC", Properties.Resources.CompanyDefault));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PARTS_ID", partsId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("PARTS_NAME", "会社概要"));
+            objCommand.Parameters.Add(new OleDbParameter("PARTS_STOCK_DISP", "0"));
+            objCommand.Parameters.Add(new OleDbParameter("MAIN_ARTICLE_DISP", "1"));
+            objCommand.Parameters.Add(new OleDbParameter("PART_DOC", Properties.Resources.CompanyDefault));
 
             //SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -179,27 +179,27 @@ namespace SHARP.Advance.Win.UserInterface {
             string strRecieveMail = GetDtSeverMailAddress(dac);
 
             // SQL
-            string strSql2 = "INSERT INTO DT_PAGE_INQUIRY";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID, INQUIRY, INQUIRY_ACKNOWLEDGE, INQUIRY_CANCEL, RECIEVE_MAIL,";
-            strSql2 += "MAIL_SUBJECT, MAIL_HEADER, MAIL_FOOTER, COMMENT1";
-            strSql2 += ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            string strSql = "INSERT INTO DT_PAGE_INQUIRY";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, INQUIRY, INQUIRY_ACKNOWLEDGE, INQUIRY_CANCEL, RECIEVE_MAIL,";
+            strSql += "MAIL_SUBJECT, MAIL_HEADER, MAIL_FOOTER, COMMENT1";
+            strSql += ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
 
             // Insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("INQUIRY", DEFAULT_INQUIRY));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_INQUIRY_ACKNOWLEDGEID", DEFAULT_INQUIRY_ACKNOWLEDGE));
-            objCommand2.Parameters.Add(new OleDbParameter("INQUIRY_CANCEL", DEFAULT_INQUIRY_CANCEL));
-            objCommand2.Parameters.Add(new OleDbParameter("RECIEVE_MAIL", strRecieveMail));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIL_HEADER", DEFAULT_MAIL_SUBJECT));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIL_FOOTER", DEFAULT_MAIL_HEADER));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIL_SUBJECT", DEFAULT_MAIL_FOOTER));
-            objCommand2.Parameters.Add(new OleDbParameter("COMMENT1", DEFAULT_COMMENT1));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("INQUIRY", DEFAULT_INQUIRY));
+            objCommand.Parameters.Add(new OleDbParameter("INQUIRY_ACKNOWLEDGE", DEFAULT_INQUIRY_ACKNOWLEDGE));
+            objCommand.Parameters.Add(new OleDbParameter("INQUIRY_CANCEL", DEFAULT_INQUIRY_CANCEL));
+            objCommand.Parameters.Add(new OleDbParameter("RECIEVE_MAIL", strRecieveMail));
+            objCommand.Parameters.Add(new OleDbParameter("MAIL_SUBJECT", DEFAULT_MAIL_SUBJECT));
+            objCommand.Parameters.Add(new OleDbParameter("MAIL_HEADER", DEFAULT_MAIL_HEADER));
+            objCommand.Parameters.Add(new OleDbParameter("MAIL_FOOTER", DEFAULT_MAIL_FOOTER));
+            objCommand.Parameters.Add(new OleDbParameter("COMMENT1", DEFAULT_COMMENT1));
 
             // SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -211,18 +211,18 @@ namespace SHARP.Advance.Win.UserInterface {
         /// <param name="dac">アドバンスデータアクセスユーティリティー</param>
         public static void InsertDtPageOutsideLink(int newId, AdvanceDataAcccessUtil dac) {
             // SQL
-            string strSql2 = "INSERT INTO DT_PAGE_OUTSIDE_LINK";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID";
-            strSql2 += ") VALUES (?, ?)";
+            string strSql = "INSERT INTO DT_PAGE_OUTSIDE_LINK";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID";
+            strSql += ") VALUES (?, ?)";
 
             // insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
 
             //SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -234,21 +234,21 @@ namespace SHARP.Advance.Win.UserInterface {
         /// <param name="dac">アドバンスデータアクセスユーティリティー</param>
         public static void InsertDtPageItemSale(int newId, AdvanceDataAcccessUtil dac) {
             // SQL
-            string strSql2 = "INSERT INTO DT_PAGE_ITEM_SALE";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID, COM_NUM_PAGE, PAGE_TURNING_NEXT, PAGE_TURNING_LAST";
-            strSql2 += ") VALUES (?, ?, ?, ?, ?)";
+            string strSql = "INSERT INTO DT_PAGE_ITEM_SALE";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, COM_NUM_PAGE, PAGE_TURNING_NEXT, PAGE_TURNING_LAST";
+            strSql += ") VALUES (?, ?, ?, ?, ?)";
 
             // insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("COM_NUM_PAGE", DEFAULT_COM_NUM_PAGE));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("COM_NUM_PAGE", DEFAULT_COM_NUM_PAGE));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
 
             // SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -260,19 +260,19 @@ namespace SHARP.Advance.Win.UserInterface {
         /// <param name="dac">アドバンスデータアクセスユーティリティー</param>
         public static void InsertDtPageItemSaleView(int newId, AdvanceDataAcccessUtil dac) {
             // SQL
-            string strSql2 = "INSERT INTO DT_PAGE_ITEM_SALE_VIEW";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID, NAIL_VIEW";
-            strSql2 += ") VALUES (?, ?, ?)";
+            string strSql = "INSERT INTO DT_PAGE_ITEM_SALE_VIEW";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, NAIL_VIEW";
+            strSql += ") VALUES (?, ?, ?)";
 
             // insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("NAIL_VIEW", DEFAULT_NAIL_VIEW));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("NAIL_VIEW", DEFAULT_NAIL_VIEW));
 
             //SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -287,27 +287,27 @@ namespace SHARP.Advance.Win.UserInterface {
             string strRecieveMail = GetDtSeverMailAddress(dac);
 
             // SQL
-            string strSql2 = "INSERT INTO DT_PAGE_ITEM_INQUIRY";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID, COM_NUM_PAGE, PAGE_TURNING_NEXT, PAGE_TURNING_LAST,";
-            strSql2 += "RECIEVE_MAIL, MAIL_SUBJECT, MAIL_HEADER, MAIL_FOOTER, COMMENT1";
-            strSql2 += ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            string strSql = "INSERT INTO DT_PAGE_ITEM_INQUIRY";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, COM_NUM_PAGE, PAGE_TURNING_NEXT, PAGE_TURNING_LAST,";
+            strSql += "RECIEVE_MAIL, MAIL_SUBJECT, MAIL_HEADER, MAIL_FOOTER, COMMENT1";
+            strSql += ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
 
             //insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("COM_NUM_PAGE", DEFAULT_COM_NUM_PAGE));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
-            objCommand2.Parameters.Add(new OleDbParameter("RECIEVE_MAIL", strRecieveMail));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIL_SUBJECT", DEFAULT_MAIL_SUBJECT));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIL_FOOTER", DEFAULT_MAIL_HEADER));
-            objCommand2.Parameters.Add(new OleDbParameter("MAIL_SUBJECT", DEFAULT_MAIL_FOOTER));
-            objCommand2.Parameters.Add(new OleDbParameter("COMMENT1", DEFAULT_COMMENT1));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("COM_NUM_PAGE", DEFAULT_COM_NUM_PAGE));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_TURNING_NEXT", DEFAULT_PAGE_TURNING_NEXT));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_TURNING_LAST", DEFAULT_PAGE_TURNING_LAST));
+            objCommand.Parameters.Add(new OleDbParameter("RECIEVE_MAIL", strRecieveMail));
+            objCommand.Parameters.Add(new OleDbParameter("MAIL_SUBJECT", DEFAULT_MAIL_SUBJECT));
+            objCommand.Parameters.Add(new OleDbParameter("MAIL_HEADER", DEFAULT_MAIL_HEADER));
+            objCommand.Parameters.Add(new OleDbParameter("MAIL_FOOTER", DEFAULT_MAIL_FOOTER));
+            objCommand.Parameters.Add(new OleDbParameter("COMMENT1", DEFAULT_COMMENT1));
 
             //SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -319,19 +319,19 @@ namespace SHARP.Advance.Win.UserInterface {
         /// <param name="dac">アドバンスデータアクセスユーティリティー</param>
         public static void InsertDtPageItemInquiryView(int newId, AdvanceDataAcccessUtil dac) {
             // SQL
-            string strSql2 = "INSERT INTO DT_PAGE_ITEM_INQUIRY_VIEW";
-            strSql2 += " (";
-            strSql2 += "SITE_ID, PAGE_ID, NAIL_VIEW";
-            strSql2 += ") VALUES (?, ?, ?)";
+            string strSql = "INSERT INTO DT_PAGE_ITEM_INQUIRY_VIEW";
+            strSql += " (";
+            strSql += "SITE_ID, PAGE_ID, NAIL_VIEW";
+            strSql += ") VALUES (?, ?, ?)";
 
             // insert用オブジェクトの作成
-            OleDbCommand objCommand2 = new OleDbCommand(strSql2);
-            objCommand2.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-            objCommand2.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
-            objCommand2.Parameters.Add(new OleDbParameter("NAIL_VIEW", DEFAULT_NAIL_VIEW));
+            OleDbCommand objCommand = new OleDbCommand(strSql);
+            objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
+            objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", newId));
+            objCommand.Parameters.Add(new OleDbParameter("NAIL_VIEW", DEFAULT_NAIL_VIEW));
 
             // SQL文実行
-            dac.Update(objCommand2);
+            dac.Update(objCommand);
         }
         #endregion
 
@@ -1260,8 +1260,8 @@ namespace SHARP.Advance.Win.UserInterface {
             string strSqlUpdate;
 
             // 変更後ツリーアドレスをセット
-            foreach(DataRow dataRaw in dt.Rows) {
-                treeAddr = Convert.ToString(dataRaw["TREE_ADDR"]);
+            foreach(DataRow dataRow in dt.Rows) {
+                treeAddr = Convert.ToString(dataRow["TREE_ADDR"]);
                 // 全社共通
                 if(treeAddr == "000000000") {
                     newTreeAddr = "000000000";
@@ -1285,7 +1285,7 @@ namespace SHARP.Advance.Win.UserInterface {
                 objCommand = new OleDbCommand(strSqlUpdate);
                 objCommand.Parameters.Add(new OleDbParameter("TREE_ADDR", newTreeAddr));
                 objCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
-                objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", Convert.ToString(dataRaw["PAGE_ID"])));
+                objCommand.Parameters.Add(new OleDbParameter("PAGE_ID", Convert.ToString(dataRow["PAGE_ID"])));
 
                 dac.Update(objCommand);
             }

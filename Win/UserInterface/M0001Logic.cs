@@ -586,10 +586,10 @@ namespace SHARP.Advance.Win.UserInterface
             return fileNames;
         }
 
-        public static ArrayList GetFileList(ArrayList list, string imageDir, string extention)
+        public static ArrayList GetFileList(ArrayList list, string dir, string extention)
         {
             // Windowsと同じく拡張子の大文字・小文字を区別しない
-            var files = Array.FindAll(Directory.GetFiles(imageDir, "*", SearchOption.TopDirectoryOnly), f => f.EndsWith("." + extention, StringComparison.OrdinalIgnoreCase));
+            var files = Array.FindAll(Directory.GetFiles(dir, "*", SearchOption.TopDirectoryOnly), f => f.EndsWith("." + extention, StringComparison.OrdinalIgnoreCase));
             foreach (var file in files)
             {
                 if (list.IndexOf(file) == -1 && AdvanceUtil.IsValidFileName(new FileInfo(file).Name))

@@ -117,8 +117,8 @@ namespace SHARP.Advance.Win.UserInterface
                         _plogic.CreateSiteFolder(data.SiteSaveName);
 
                         //テーブルの作成ができたので、親ウィンドウへ制御を返す。
-                        IFormParent frmP0001 = (IFormParent)this.Owner;
-                        frmP0001.SetSiteName(data.SiteSaveName);
+                        IFormParent parentForm = (IFormParent)this.Owner;
+                        parentForm.SetSiteName(data.SiteSaveName);
 
                         // ダイアログの戻り値をセットします。
                         this.DialogResult = DialogResult.OK;

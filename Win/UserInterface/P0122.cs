@@ -123,7 +123,7 @@ namespace SHARP.Advance.Win.UserInterface
             {
                 return;
             }
-            if (!_logic.IsMaxUserInfo(AdvanceUtil.ConvInt(AdvanceProperties.SiteId)))
+            if (!_logic.CanAddUserInfo(AdvanceUtil.ConvInt(AdvanceProperties.SiteId)))
             {
                 new AdvanceMessageBox().Show("W003", "ユーザー", "\n登録できるユーザーの数を超えます。");
                 return;

@@ -83,8 +83,8 @@ namespace SHARP.Advance.Win.UserInterface
         /// <returns>DT_USERデータ</returns>
         public List<DtUserData> SearchUserInfo(int category, int siteId, string cond)
         {
-            DtUserDataAccess dpda = new DtUserDataAccess(true);
-            return dpda.GetUserInfo(category, siteId, cond);
+            DtUserDataAccess dda = new DtUserDataAccess(true);
+            return dda.GetUserInfo(category, siteId, cond);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace SHARP.Advance.Win.UserInterface
         /// </summary>
         /// <param name="siteId">サイトＩＤ</param>
         /// <returns>true:登録可能 false:登録不可</returns>
-        public bool IsMaxUserInfo(int siteId)
+        public bool CanAddUserInfo(int siteId)
         {
-            return new DtUserDataAccess(true).IsMaxUserInfo(siteId);
+            return new DtUserDataAccess(true).CanAddUserInfo(siteId);
         }
 
         /// <summary>

@@ -763,7 +763,7 @@ namespace SHARP.Advance.Win.UserInterface
             #region ヘッダーコメント入力チェック
 
             // 制御文字チェック
-            if (AdvanceUtil.IsValidMasterData(this.txbHeaderComment.Text, false) == true)
+            if (AdvanceUtil.ContainsControlChar(this.txbHeaderComment.Text, false) == true)
             {
                 // 入力エラー
                 AdvanceMessageBox msgBox = new AdvanceMessageBox();
@@ -779,7 +779,7 @@ namespace SHARP.Advance.Win.UserInterface
             #region フッターコメント入力チェック
 
             // 制御文字チェック
-            if (AdvanceUtil.IsValidMasterData(this.txbFooterComment.Text, false) == true)
+            if (AdvanceUtil.ContainsControlChar(this.txbFooterComment.Text, false) == true)
             {
                 // 入力エラー
                 AdvanceMessageBox msgBox = new AdvanceMessageBox();

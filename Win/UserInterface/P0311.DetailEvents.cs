@@ -421,11 +421,11 @@ namespace SHARP.Advance.Win.UserInterface {
             try {
                 AdvanceMessageBox ms = new AdvanceMessageBox();
 
-                if (AdvanceUtil.IsValidMasterData(txbUserName.Text, true)) {
+                if (AdvanceUtil.ContainsControlChar(txbUserName.Text, true)) {
                     ms.Show("W003", "ユーザー", Environment.NewLine + "・制御文字は使えません。");
-                } else if (AdvanceUtil.IsValidMasterData(txbTitle.Text, true)) {
+                } else if (AdvanceUtil.ContainsControlChar(txbTitle.Text, true)) {
                     ms.Show("W003", "タイトル", Environment.NewLine + "・制御文字は使えません。");
-                } else if (AdvanceUtil.IsValidMasterData(txbNaiyou.Text, false)) {
+                } else if (AdvanceUtil.ContainsControlChar(txbNaiyou.Text, false)) {
                     ms.Show("W003", "内容", Environment.NewLine + "・制御文字は使えません。");
                 } else {
                     int ugdreviewRowCount = udsReview.Rows.Count;
@@ -472,11 +472,11 @@ namespace SHARP.Advance.Win.UserInterface {
             try {
                 if (ugdReview.ActiveRow != null) {
                     AdvanceMessageBox ms = new AdvanceMessageBox();
-                    if (AdvanceUtil.IsValidMasterData(txbUserName.Text, true)) {
+                    if (AdvanceUtil.ContainsControlChar(txbUserName.Text, true)) {
                         ms.Show("W003", "ユーザー", Environment.NewLine + "・制御文字は使えません。");
-                    } else if (AdvanceUtil.IsValidMasterData(txbTitle.Text, true)) {
+                    } else if (AdvanceUtil.ContainsControlChar(txbTitle.Text, true)) {
                         ms.Show("W003", "タイトル", Environment.NewLine + "・制御文字は使えません。");
-                    } else if (AdvanceUtil.IsValidMasterData(txbNaiyou.Text, false)) {
+                    } else if (AdvanceUtil.ContainsControlChar(txbNaiyou.Text, false)) {
                         ms.Show("W003", "内容", Environment.NewLine + "・制御文字は使えません。");
                     } else {
                         int ugdReviewActiveRowIndex = ugdReview.ActiveRow.Index;

@@ -20,9 +20,9 @@ namespace SHARP.Advance.Win.UserInterface {
     /// </summary>
     /// <returns></returns>
     private bool SaveSetting() {
-      P0311Data searchCondition = new P0311Data();
+      P0311Data data = new P0311Data();
 
-      // 変更したデータを検索条件に保存
+      // 変更したデータを商品データに保存
       // ＜＜＜＜保存時エラーチェック＞＞＞＞
       AdvanceMessageBox msg;
       #region ＜＜＜＜入力項目チェック＞＞＞＞
@@ -33,7 +33,7 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       else {
-        searchCondition.CmdCategoryID = ((P0311ItemCategory)cmbItemCategory.SelectedItem).CategoryID;
+        data.CmdCategoryID = ((P0311ItemCategory)cmbItemCategory.SelectedItem).CategoryID;
       }
       // 商品登録日
       if (AdvanceUtil.ConvDBNullToNull(uccCmdInsertDay.Value) == null) {
@@ -41,15 +41,15 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       else {
-        searchCondition.CmdInsertDay = AdvanceUtil.ConvDateTime(uccCmdInsertDay.Value);
+        data.CmdInsertDay = AdvanceUtil.ConvDateTime(uccCmdInsertDay.Value);
       }
       // 品名
-      if (txbNameArticles.Text == string.Empty || AdvanceUtil.IsValidMasterData(txbNameArticles.Text)) {
+      if (txbNameArticles.Text == string.Empty || AdvanceUtil.ContainsControlChar(txbNameArticles.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "品名", Environment.NewLine + "・必ず入力してください。" + Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.NameArticles = txbNameArticles.Text;
+        data.NameArticles = txbNameArticles.Text;
       }
       
       // カナ名
@@ -62,12 +62,12 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       else {
-        searchCondition.NameKana = txbNameKana.Text;
+        data.NameKana = txbNameKana.Text;
       }
 
       // 価格
-      searchCondition.Price = AdvanceUtil.ConvDecimal(unePrice.Value, -1);
-      searchCondition.IncludingTaxPrice = AdvanceUtil.ConvDecimal(uneZeikomiPrice.Value, -1);
+      data.Price = AdvanceUtil.ConvDecimal(unePrice.Value, -1);
+      data.IncludingTaxPrice = AdvanceUtil.ConvDecimal(uneZeikomiPrice.Value, -1);
       // 価格（税込）
       Double sum = P0311Logic.ComputeIncludeTaxPrice(Convert.ToDecimal(unePrice.Value), this._taxData);
       if (AdvanceUtil.OverMaxedPrice(sum)) {
@@ -75,32 +75,32 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       // 受注上限
-      searchCondition.MaxOrderReceipts = AdvanceUtil.ConvInt(uneMaxOrderReceipts.Value, -1);
+      data.MaxOrderReceipts = AdvanceUtil.ConvInt(uneMaxOrderReceipts.Value, -1);
       // 商品見出し
-      if (AdvanceUtil.IsValidMasterData(txbCmdFinding.Text, false)) {
+      if (AdvanceUtil.ContainsControlChar(txbCmdFinding.Text, false)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "商品見出し", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.CmdFinding = txbCmdFinding.Text;
+        data.CmdFinding = txbCmdFinding.Text;
       }
 
       // 説明
-      if (AdvanceUtil.IsValidMasterData(txbExplanation.Text, false)) {
+      if (AdvanceUtil.ContainsControlChar(txbExplanation.Text, false)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "説明", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.Explanation = txbExplanation.Text;
+        data.Explanation = txbExplanation.Text;
       }
 
       // 商品キーワード
-      if (AdvanceUtil.IsValidMasterData(txbCmdKeyword.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbCmdKeyword.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "商品キーワード", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.CmdKeyword = txbCmdKeyword.Text;
+        data.CmdKeyword = txbCmdKeyword.Text;
       }
 
       // 配送タイプ
@@ -109,84 +109,84 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       else {
-        searchCondition.DeliTypeID = ((P0311CarriageType)cmbCarriageType.SelectedItem).DeliTypeID;
+        data.DeliTypeID = ((P0311CarriageType)cmbCarriageType.SelectedItem).DeliTypeID;
       }
       // （ｅ見本市公開）
-      searchCondition.OpeningToPublic = rdbOpeningToPublicSuru.Checked ? true : false;
+      data.OpeningToPublic = rdbOpeningToPublicSuru.Checked ? true : false;
 
       // 任意項目1
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary1.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary1.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目1", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem1 = txbArbitrary1.Text;
+        data.ArbitraryItem1 = txbArbitrary1.Text;
       }
       // 任意項目2
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary2.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary2.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目2", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem2 = txbArbitrary2.Text;
+        data.ArbitraryItem2 = txbArbitrary2.Text;
       }
       // 任意項目3
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary3.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary3.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目3", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem3 = txbArbitrary3.Text;
+        data.ArbitraryItem3 = txbArbitrary3.Text;
       }
 
       // 任意項目4
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary4.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary4.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目4", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem4 = txbArbitrary4.Text;
+        data.ArbitraryItem4 = txbArbitrary4.Text;
       }
       // 任意項目5
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary5.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary5.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目5", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem5 = txbArbitrary5.Text;
+        data.ArbitraryItem5 = txbArbitrary5.Text;
       }
       // 任意項目6
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary6.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary6.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目6", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem6 = txbArbitrary6.Text;
+        data.ArbitraryItem6 = txbArbitrary6.Text;
       }
 
       // 任意項目7
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary7.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary7.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目7", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem7 = txbArbitrary7.Text;
+        data.ArbitraryItem7 = txbArbitrary7.Text;
       }
       // 任意項目8
-      if (AdvanceUtil.IsValidMasterData(txbArbitrary8.Text)) {
+      if (AdvanceUtil.ContainsControlChar(txbArbitrary8.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "任意項目8", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.ArbitraryItem8 = txbArbitrary8.Text;
+        data.ArbitraryItem8 = txbArbitrary8.Text;
       }
 
       // （特別価格設定有無フラグ）
-      searchCondition.SpPriceFlag = rdbSpPriceFlagAri.Checked ? true : false;
+      data.SpPriceFlag = rdbSpPriceFlagAri.Checked ? true : false;
 
-      searchCondition.MoneySpPrice = AdvanceUtil.ConvDecimal(uneMoneySpPrice.Value, -1);
+      data.MoneySpPrice = AdvanceUtil.ConvDecimal(uneMoneySpPrice.Value, -1);
 
-      searchCondition.MoneySpPriceTax = AdvanceUtil.ConvDecimal(uneMoneySpZeikomiPrice.Value, -1);
+      data.MoneySpPriceTax = AdvanceUtil.ConvDecimal(uneMoneySpZeikomiPrice.Value, -1);
       // 特別価格設定金額（税込）
       sum = P0311Logic.ComputeIncludeTaxPrice(Convert.ToDecimal(uneMoneySpPrice.Value), this._taxData);
       if (AdvanceUtil.OverMaxedPrice(sum)) {
@@ -194,7 +194,7 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       // （新着掲載有無フラグ）
-      searchCondition.NewArrivedFlg = rdbNewArrivedFlgAri.Checked ? true : false;
+      data.NewArrivedFlg = rdbNewArrivedFlgAri.Checked ? true : false;
 
       // 掲載期間
       if (AdvanceUtil.ConvDBNullToNull(uccPublishingBeginning.Value) == null) {
@@ -210,8 +210,8 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       else {
-        searchCondition.PublishingBeginning = AdvanceUtil.ConvDateTime(uccPublishingBeginning.Value, DateTime.MinValue);
-        searchCondition.PublishingEnd = AdvanceUtil.ConvDateTime(uccPublishingEnd.Value, DateTime.MinValue);
+        data.PublishingBeginning = AdvanceUtil.ConvDateTime(uccPublishingBeginning.Value, DateTime.MinValue);
+        data.PublishingEnd = AdvanceUtil.ConvDateTime(uccPublishingEnd.Value, DateTime.MinValue);
       }
 
       // 販売期間はどちらから入力にチェックをつけて販売期間を有効として
@@ -234,18 +234,18 @@ namespace SHARP.Advance.Win.UserInterface {
         }
 
         // 販売期間は掲載期間内に収める
-        if (searchCondition.PublishingBeginning > AdvanceUtil.ConvDateTime(uccSalesBeginning.Value, DateTime.MinValue)
-          || searchCondition.PublishingEnd < AdvanceUtil.ConvDateTime(uccSalesTerm.Value, DateTime.MinValue)) {
+        if (data.PublishingBeginning > AdvanceUtil.ConvDateTime(uccSalesBeginning.Value, DateTime.MinValue)
+          || data.PublishingEnd < AdvanceUtil.ConvDateTime(uccSalesTerm.Value, DateTime.MinValue)) {
           msg = new AdvanceMessageBox(); msg.Show("W003", "販売期間", Environment.NewLine + "・掲載期間内で入力してください。");
           return false;
         }
       }
 
-      searchCondition.SalesBeginning = AdvanceUtil.ConvDateTime(uccSalesBeginning.Value, DateTime.MinValue);
-      searchCondition.SalesTerm = AdvanceUtil.ConvDateTime(uccSalesTerm.Value, DateTime.MinValue);
+      data.SalesBeginning = AdvanceUtil.ConvDateTime(uccSalesBeginning.Value, DateTime.MinValue);
+      data.SalesTerm = AdvanceUtil.ConvDateTime(uccSalesTerm.Value, DateTime.MinValue);
 
       // （商品メイン新着商品おすすめフラグ）
-      searchCondition.RecomFlg = rdbRecomFlgAri.Checked ? true : false;
+      data.RecomFlg = rdbRecomFlgAri.Checked ? true : false;
       // おすすめ度
       if (rdbRecomFlgAri.Checked) {
         if (cmbRecomDegree.SelectedIndex == -1) {
@@ -253,35 +253,35 @@ namespace SHARP.Advance.Win.UserInterface {
           return false;
         }
         else {
-          searchCondition.RecomDegree = ((P0311RecomDegree)cmbRecomDegree.SelectedItem).RecomDegreeID;
+          data.RecomDegree = ((P0311RecomDegree)cmbRecomDegree.SelectedItem).RecomDegreeID;
         }
       }
       else {
-        searchCondition.RecomDegree = 0;
+        data.RecomDegree = 0;
       }
 
       // バリエーションでの在庫数管理フラグ
-      searchCondition.StockSettingFlg = rdbStockSettingFlgAri.Checked ? true : false;
+      data.StockSettingFlg = rdbStockSettingFlgAri.Checked ? true : false;
 
       // 在庫数表示フラグ
-      searchCondition.StockAmountDisp = rdbStockAmountDispAri.Checked ? true : false;
+      data.StockAmountDisp = rdbStockAmountDispAri.Checked ? true : false;
 
       // 在庫総数
       SetStockTotalValue();
-      searchCondition.StockTotal = AdvanceUtil.ConvInt(uneStockTotal.Value, -1);
+      data.StockTotal = AdvanceUtil.ConvInt(uneStockTotal.Value, -1);
       // 在庫警告数
-      searchCondition.StockNumberAlert = AdvanceUtil.ConvInt(uneStockNumberAlert.Value, -1);
+      data.StockNumberAlert = AdvanceUtil.ConvInt(uneStockNumberAlert.Value, -1);
 
 
       // （品切れ時処理）
-      searchCondition.ProcessOutStock = rdbProcessOutStockAri.Checked ? true : false;
+      data.ProcessOutStock = rdbProcessOutStockAri.Checked ? true : false;
       // 品切れ時のコメント
-      if (AdvanceUtil.IsValidMasterData(txbCommentOutStock.Text, false)) {
+      if (AdvanceUtil.ContainsControlChar(txbCommentOutStock.Text, false)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "品切れ時のコメント", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
       else {
-        searchCondition.CommentOutStock = txbCommentOutStock.Text;
+        data.CommentOutStock = txbCommentOutStock.Text;
       }
       // 関連商品グループ
       if (cmbItemGroup.SelectedIndex == -1) {
@@ -289,36 +289,36 @@ namespace SHARP.Advance.Win.UserInterface {
         return false;
       }
       else {
-        searchCondition.ProductGrpID = ((P0311ItemGroup)cmbItemGroup.SelectedItem).ProductGroupID;
+        data.ProductGrpID = ((P0311ItemGroup)cmbItemGroup.SelectedItem).ProductGroupID;
       }
 
       // 関連商品ＣＤ１
       if (string.IsNullOrEmpty(this.txbRecomCmdID1.Text)) {
-        searchCondition.RecomCmdID1 = string.Empty;
+        data.RecomCmdID1 = string.Empty;
       }
       else {
-        searchCondition.RecomCmdID1 = this.txbRecomCmdID1.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiteralsWithPadding);
+        data.RecomCmdID1 = this.txbRecomCmdID1.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiteralsWithPadding);
       }
       
       // 関連商品ＣＤ２
       if (string.IsNullOrEmpty(this.txbRecomCmdID2.Text)) {
-        searchCondition.RecomCmdID2 = string.Empty;
+        data.RecomCmdID2 = string.Empty;
       }
       else {
-        searchCondition.RecomCmdID2 = this.txbRecomCmdID2.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiteralsWithPadding);
+        data.RecomCmdID2 = this.txbRecomCmdID2.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiteralsWithPadding);
       }
 
       // 関連商品ＣＤ３
       if (string.IsNullOrEmpty(this.txbRecomCmdID3.Text)) {
-        searchCondition.RecomCmdID3 = string.Empty;
+        data.RecomCmdID3 = string.Empty;
       }
       else {
-        searchCondition.RecomCmdID3 = this.txbRecomCmdID3.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiteralsWithPadding);
+        data.RecomCmdID3 = this.txbRecomCmdID3.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiteralsWithPadding);
       }
 
       // ＜＜画像情報＞＞
       // 商品画像（メイン）ＵＲＬ
-      searchCondition.CmdImageUriMain = this.CmdImageUri(this.pcbImageMain.ImageLocation);
+      data.CmdImageUriMain = this.CmdImageUri(this.pcbImageMain.ImageLocation);
       // 幅またはサイズ単位のどちらかにデータがあればエラーチェック
       if (AdvanceUtil.ConvDBNullToNull(wdbImageMain.WidthValue) != null || !string.IsNullOrEmpty(wdbImageMain.WidthUnit)) {
         if (AdvanceUtil.ConvInt(wdbImageMain.WidthValue, -1) <= -1) {
@@ -331,17 +331,17 @@ namespace SHARP.Advance.Win.UserInterface {
           return false;
         }
 
-        searchCondition.CmdImageSizeMain = AdvanceUtil.ConvInt(wdbImageMain.WidthValue, -1);
-        searchCondition.CmdImageUnitMain = wdbImageMain.WidthUnit;
+        data.CmdImageSizeMain = AdvanceUtil.ConvInt(wdbImageMain.WidthValue, -1);
+        data.CmdImageUnitMain = wdbImageMain.WidthUnit;
       }
       else {  // 未指定
-        searchCondition.CmdImageSizeMain = -1;
-        searchCondition.CmdImageUnitMain = string.Empty;
+        data.CmdImageSizeMain = -1;
+        data.CmdImageUnitMain = string.Empty;
       }
       
 
       // 商品画像（サブ１）ＵＲＬ
-      searchCondition.CmdImageUriSub1 = this.CmdImageUri(this.pcbImageSub1.ImageLocation);
+      data.CmdImageUriSub1 = this.CmdImageUri(this.pcbImageSub1.ImageLocation);
       // 幅またはサイズ単位のどちらかにデータがあればエラーチェック
       if (AdvanceUtil.ConvDBNullToNull(wdbImageSub1.WidthValue) != null || !string.IsNullOrEmpty(wdbImageSub1.WidthUnit)) {
         if (AdvanceUtil.ConvInt(wdbImageSub1.WidthValue, -1) <= -1) {
@@ -354,17 +354,17 @@ namespace SHARP.Advance.Win.UserInterface {
           return false;
         }
 
-        searchCondition.CmdImageSizeSub1 = AdvanceUtil.ConvInt(wdbImageSub1.WidthValue);
-        searchCondition.CmdImageUnitSub1 = wdbImageSub1.WidthUnit;
+        data.CmdImageSizeSub1 = AdvanceUtil.ConvInt(wdbImageSub1.WidthValue);
+        data.CmdImageUnitSub1 = wdbImageSub1.WidthUnit;
       }
       else {  // 未指定
-        searchCondition.CmdImageSizeSub1 = -1;
-        searchCondition.CmdImageUnitSub1 = string.Empty;
+        data.CmdImageSizeSub1 = -1;
+        data.CmdImageUnitSub1 = string.Empty;
       }
 
       
       // 商品画像（サブ２）ＵＲＬ
-      searchCondition.CmdImageUriSub2 = this.CmdImageUri(this.pcbImageSub2.ImageLocation);
+      data.CmdImageUriSub2 = this.CmdImageUri(this.pcbImageSub2.ImageLocation);
       // 幅またはサイズ単位のどちらかにデータがあればエラーチェック     
       if (AdvanceUtil.ConvDBNullToNull(wdbImageSub2.WidthValue) != null || !string.IsNullOrEmpty(wdbImageSub2.WidthUnit)) {
         if (AdvanceUtil.ConvInt(wdbImageSub2.WidthValue, -1) <= -1) {
@@ -377,31 +377,31 @@ namespace SHARP.Advance.Win.UserInterface {
           return false;
         }
 
-        searchCondition.CmdImageSizeSub2 = AdvanceUtil.ConvInt(wdbImageSub2.WidthValue);
-        searchCondition.CmdImageUnitSub2 = wdbImageSub2.WidthUnit;
+        data.CmdImageSizeSub2 = AdvanceUtil.ConvInt(wdbImageSub2.WidthValue);
+        data.CmdImageUnitSub2 = wdbImageSub2.WidthUnit;
       }
       else {  // 未指定
-        searchCondition.CmdImageSizeSub2 = -1;
-        searchCondition.CmdImageUnitSub2 = string.Empty;
+        data.CmdImageSizeSub2 = -1;
+        data.CmdImageUnitSub2 = string.Empty;
       }
 
 
       // 商品画像（サムネイル）ＵＲＬ
-      searchCondition.CmdImageUriNail = this.CmdImageUri(this.pcbImageThumbNail.ImageLocation);
+      data.CmdImageUriNail = this.CmdImageUri(this.pcbImageThumbNail.ImageLocation);
       // サムネイルはサイズを300x固定
-      searchCondition.CmdImageSizeNail = 300;
-      searchCondition.CmdImageUnitNail = "X";
+      data.CmdImageSizeNail = 300;
+      data.CmdImageUnitNail = "X";
 
 
 
       // ＜カスタマーレビュー情報＞
-      searchCondition.ReviewDisp = rdbReviewDispSuru.Checked ? true : false;
+      data.ReviewDisp = rdbReviewDispSuru.Checked ? true : false;
 
       // ＜色・サイズ登録＞
       // （商品位置情報設定フラグ）
-      searchCondition.VariDisp = rdbVariDispSuru.Checked ? true : false;
+      data.VariDisp = rdbVariDispSuru.Checked ? true : false;
       // 横系名称
-      if (AdvanceUtil.IsValidMasterData(this.txbVariHName.Text)) {
+      if (AdvanceUtil.ContainsControlChar(this.txbVariHName.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003", "横系名称", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
@@ -411,25 +411,25 @@ namespace SHARP.Advance.Win.UserInterface {
           return false;
         }
         else {
-          searchCondition.VariHName = txbVariHName.Text;
+          data.VariHName = txbVariHName.Text;
         }
       }
       else {
-        searchCondition.VariHName = txbVariHName.Text;
+        data.VariHName = txbVariHName.Text;
       }
       
       // 横系列項目（必ず１つは入力されていること）
       int clmcount = 0;
       for (int i = 0; i < 10; i++) {
-        searchCondition.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]);
-        if (string.IsNullOrEmpty(searchCondition.VariHClmZeroOri[i])) {
+        data.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]);
+        if (string.IsNullOrEmpty(data.VariHClmZeroOri[i])) {
           clmcount++;
         }
       }
       for (int i = 0; i < 10; i++) {
 
-        searchCondition.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]);
-        if (AdvanceUtil.IsValidMasterData(searchCondition.VariHClmZeroOri[i])) {
+        data.VariHClmZeroOri[i] = AdvanceUtil.ConvString(this.udsHorizon.Rows[i][KEIRETSU_CLMNUMBER]);
+        if (AdvanceUtil.ContainsControlChar(data.VariHClmZeroOri[i])) {
           msg = new AdvanceMessageBox(); msg.Show("W003", "横系列項目", Environment.NewLine + "・制御文字は使えません。");
           return false;
         }
@@ -440,7 +440,7 @@ namespace SHARP.Advance.Win.UserInterface {
       }
 
       // 縦系名称;
-      if (AdvanceUtil.IsValidMasterData(this.txbVariVName.Text)) {
+      if (AdvanceUtil.ContainsControlChar(this.txbVariVName.Text)) {
         msg = new AdvanceMessageBox(); msg.Show("W003","縦系名称", Environment.NewLine + "・制御文字は使えません。");
         return false;
       }
@@ -450,24 +450,24 @@ namespace SHARP.Advance.Win.UserInterface {
           return false;
         }
         else {
-          searchCondition.VariVName = txbVariVName.Text;
+          data.VariVName = txbVariVName.Text;
         }
       }
       else {
-        searchCondition.VariVName = txbVariVName.Text;
+        data.VariVName = txbVariVName.Text;
       }
       
       // 縦系列項目（必ず１つは入力されていること）
       clmcount = 0;
       for (int i = 0; i < 10; i++) {
-        searchCondition.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER]);
-        if (string.IsNullOrEmpty(searchCondition.VariVClmZeroOri[i])) {
+        data.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER]);
+        if (string.IsNullOrEmpty(data.VariVClmZeroOri[i])) {
           clmcount++;
         }
       }
       for (int i = 0; i < 10; i++) {
-        searchCondition.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER]);
-        if (AdvanceUtil.IsValidMasterData(searchCondition.VariVClmZeroOri[i])) {
+        data.VariVClmZeroOri[i] = AdvanceUtil.ConvString(this.udsVertical.Rows[i][KEIRETSU_CLMNUMBER]);
+        if (AdvanceUtil.ContainsControlChar(data.VariVClmZeroOri[i])) {
           msg = new AdvanceMessageBox(); msg.Show("W003", "縦系列項目", Environment.NewLine + "・制御文字は使えません。");
           return false;
         }
@@ -489,11 +489,11 @@ namespace SHARP.Advance.Win.UserInterface {
         // 新規か更新によって挿入と修正を切り替える
         if (this._mode == P0311.P0311OperationMode.ModeAdd) {
           // 新規処理
-          P0311Logic.AddNewData(db, _targettingCommodityBasicID, searchCondition);
+          P0311Logic.AddNewData(db, _targettingCommodityBasicID, data);
         }
         else if (this._mode == P0311.P0311OperationMode.ModeModify) {
           // 更新処理
-          P0311Logic.SaveData(db, _targettingCommodityBasicID, searchCondition);
+          P0311Logic.SaveData(db, _targettingCommodityBasicID, data);
         }
         // 削除列の引数は予め呼ばれてるページ側で入っている
         P0311Logic.DeleteReviews(db, this._targettingCommodityBasicID, this._deleteReviewIDList);

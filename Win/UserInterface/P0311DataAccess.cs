@@ -15,7 +15,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// 商品IDの一覧を取得する
         /// </summary>
         /// <returns>商品ID</returns>
-        internal static DataTable GetMaxID()
+        internal static DataTable ReadItemIds()
         {
             string commandText = "SELECT CMD_BASIC_ID FROM DT_ITEM WHERE SITE_ID = ?";
 

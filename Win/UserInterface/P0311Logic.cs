@@ -32,7 +32,7 @@ namespace SHARP.Advance.Win.UserInterface
         internal static string GetNewID()
         {
             int maxId = 0;
-            foreach (DataRow row in P0311DataAccess.GetMaxID().Rows)
+            foreach (DataRow row in P0311DataAccess.ReadItemIds().Rows)
             {
                 maxId = Math.Max(maxId, AdvanceUtil.ConvInt(row["CMD_BASIC_ID"], 0));
             }

@@ -2229,7 +2229,7 @@ namespace SHARP.Advance.Win.UserInterface
             }
         }
 
-        private decimal CalcTaxCutOut(decimal price, decimal taxRate)
+        private decimal CalcTaxRoundUp(decimal price, decimal taxRate)
         {
             decimal work = price * taxRate;
             String val = work.ToString();
@@ -2268,7 +2268,7 @@ namespace SHARP.Advance.Win.UserInterface
                     ret = this.CalcTaxHalfAdjust(price, this._taxInfo.TaxRateForCalc);
                     break;
                 case "U":
-                    ret = this.CalcTaxCutOut(price, this._taxInfo.TaxRateForCalc);
+                    ret = this.CalcTaxRoundUp(price, this._taxInfo.TaxRateForCalc);
                     break;
                 default:
                     ret = this.CalcTaxCutOff(price, this._taxInfo.TaxRateForCalc);

@@ -274,9 +274,9 @@ namespace SHARP.Advance.Win.UserInterface
             data.IncidentalExpenses = this.txtIncidentalExpenses.Text;
             data.DocRequest = this.txtDocRequest.Text;
             data.TreatmentTax = this.txtTreatmentTax.Text;
-            data.CmdQuarantee = this.txtCmdGuarantee.Text;
+            data.CmdGuarantee = this.txtCmdGuarantee.Text;
             data.InquiryWindow = this.txtInquiryWindow.Text;
-            data.TxbOthOthers = this.txtOthOthers.Text;
+            data.OthOthers = this.txtOthOthers.Text;
             data.DelList = _delList;
             data.UltraSource = this.udsCarriageType;
             return data;

@@ -103,7 +103,7 @@ namespace SHARP.Advance.Win.UserInterface
         /// <summary>
         /// 問合先
         /// </summary>
-        public string CmdQuarantee;
+        public string CmdGuarantee;
         /// <summary>
         /// 申請窓口
         /// </summary>
@@ -111,7 +111,7 @@ namespace SHARP.Advance.Win.UserInterface
         ///<summary>
         ///その他（機能別納入条件）
         ///</summary>
-        public string TxbOthOthers;
+        public string OthOthers;
 
         /// <summary>
         /// 選択リスト

@@ -88,9 +88,9 @@ namespace SHARP.Advance.Win.UserInterface
             updCommand.Parameters.Add(new OleDbParameter("INCIDENTAL_EXPENSES", s0305data.IncidentalExpenses));
             updCommand.Parameters.Add(new OleDbParameter("DOC_REQUEST", s0305data.DocRequest));
             updCommand.Parameters.Add(new OleDbParameter("TREATMENT_TAX", s0305data.TreatmentTax));
-            updCommand.Parameters.Add(new OleDbParameter("CMD_GUARANTEE", s0305data.CmdQuarantee));
+            updCommand.Parameters.Add(new OleDbParameter("CMD_GUARANTEE", s0305data.CmdGuarantee));
             updCommand.Parameters.Add(new OleDbParameter("INQUIRY_WINDOW", s0305data.InquiryWindow));
-            updCommand.Parameters.Add(new OleDbParameter("OTH_OTHERS", s0305data.TxbOthOthers));
+            updCommand.Parameters.Add(new OleDbParameter("OTH_OTHERS", s0305data.OthOthers));
             updCommand.Parameters.Add(new OleDbParameter("SITE_ID", AdvanceProperties.SiteId));
 
             dac.Update(updCommand);
