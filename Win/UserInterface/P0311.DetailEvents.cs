@@ -44,11 +44,7 @@ namespace SHARP.Advance.Win.UserInterface {
                         pcbImage.ImageLocation = string.Empty;
                     }
                 } else {
-                    if (pcbImage.Image != null) {
-                        pcbImage.Image.Dispose();
-                        pcbImage.Image = null;
-                    }
-                    pcbImage.ImageLocation = string.Empty;
+                    ClearImage(pcbImage);
                 }
             }
         }
