@@ -45,18 +45,27 @@ namespace ais1.Tests
         [Fact]
         public void Start_without_perl_shows_E009_and_ends()
         {
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", "/nonexistent");
-            try
+            WithPath(path => "/nonexistent", () =>
             {
                 bool opened = false;
                 var shown = Start(f => opened = true);
                 Assert.Equal(Ui.Msg("E009", "5.8.8.820"), Assert.Single(shown).Text);
                 Assert.False(opened);
+            });
+        }
+
+        /// <summary>PATH を path（今の PATH から作る）にして action を呼び、元に戻す</summary>
+        private static void WithPath(Func<string, string> path, Action action)
+        {
+            string old = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", path(old));
+            try
+            {
+                action();
             }
             finally
             {
-                Environment.SetEnvironmentVariable("PATH", path);
+                Environment.SetEnvironmentVariable("PATH", old);
             }
         }
 
@@ -68,19 +77,13 @@ namespace ais1.Tests
             string exe = Path.Combine(dir, "perl.exe");
             File.WriteAllText(exe, "#!/bin/sh\necho 'This is perl 5, version 12, subversion 3 (v5.12.3) built for MSWin32-x64-multi-thread'\necho 'Binary build 1204 [294330] provided by ActiveState'\n");
             Process.Start("chmod", "+x " + exe).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
-            try
+            WithPath(path => dir + ":" + path, () =>
             {
                 TestDb.Fresh();
                 bool opened = false;
                 Assert.Empty(Start(f => opened = true));
                 Assert.True(opened);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            });
         }
 
         [Fact]
